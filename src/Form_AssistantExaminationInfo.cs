@@ -193,11 +193,9 @@ namespace ElnoTia
                 dto.AssistantExamination.DeathCertificate = cmb_DeathCertificate.Text;
                 dto.AssistantExamination.VisitResult = com_VisitResult.Text;
                 dto.AssistantExamination.PrimaryDiagnosis = text_PrimaryDiagnosis.Text;
-                // This handler writes the time control into CDatetime, whereas
-                // SaveAssistantExaminatonInfo writes it into DeathTime.
                 if (!string.IsNullOrEmpty(time_CDateTime.TimeValue.ToString()))
                 {
-                    dto.AssistantExamination.CDatetime = Convert.ToDateTime(time_CDateTime.TimeValue.ToString());
+                    dto.AssistantExamination.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue.ToString());
                 }
                 list.Add(dto);
                 string url = string.Empty;

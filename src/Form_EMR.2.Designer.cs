@@ -489,7 +489,7 @@ namespace ElnoTia
             this.panel3.Controls.Add(this.pictureEdit1);
             this.panel3.Controls.Add(this.panel_HealthCheck);
             this.panel3.Controls.Add(this.panel_Info);
-            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel3.Location = new System.Drawing.Point(0, 0);
             this.panel3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.panel3.Name = "panel3";

@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using HL_FristAidPlatform_ReadCard;
 using DevExpress.XtraTreeList.Nodes;
-using ElnoTia.SubWindows;
 
 namespace ElnoTia
 {

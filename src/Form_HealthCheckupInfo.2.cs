@@ -27,14 +27,13 @@ namespace ElnoTia
                 healthcheck.HealthCheckup.DiastolicPressure = this.txt_DiastolicPressure.Text;
                 healthcheck.HealthCheckup.Temperature = this.txt_Temperature.Text;
                 healthcheck.HealthCheckup.Breathing = this.txt_Breathing.Text;
-                // Conscious is saved as the combo's selected index turned into text, so "-1" means
-                // no choice. Reordering the combo items changes what stored values mean.
-                healthcheck.HealthCheckup.Conscious = this.cmb_Sonscious.SelectedIndex.ToString();
+                healthcheck.HealthCheckup.Conscious = this.cmb_Sonscious.Text;
                 healthcheck.HealthCheckup.SkinColor = this.cmb_SkinColor.Text.ToString();
                 healthcheck.HealthCheckup.SkinOther = this.txt_SkinOther.Text.ToString();
                 healthcheck.HealthCheckup.PupilL = this.txt_PupilL.Text.ToString();
                 healthcheck.HealthCheckup.PupilR = this.txt_PupilR.Text.ToString();
                 healthcheck.HealthCheckup.ReflexL = this.cmb_ReflexL.Text.ToString();
+                healthcheck.HealthCheckup.ReflexR = this.cmb_ReflexR.Text;
                 healthcheck.HealthCheckup.HeadAbnormalInfo = this.txt_HeadAbnormalInfo.Text.ToString();
                 healthcheck.HealthCheckup.IsNeckRigidity = this.check_NeckRigidity.Checked ? true : false;
                 healthcheck.HealthCheckup.IsJugularFilling = this.check_JugularFilling.Checked ? true : false;

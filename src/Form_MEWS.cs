@@ -37,8 +37,8 @@ namespace ElnoTia
 		#region  MEWS早期预警评分的选择
 
 		/// <summary>
-		/// Index of the option clicked in each row, 1-based from the left. This is what gets saved,
-		/// and it stays 0 until the user clicks in that row.
+		/// Index of the option chosen in each row, 1-based from the left. This is what gets saved;
+		/// Load sets it from the stored rating, else it stays 0 until the user clicks in that row.
 		/// </summary>
 		private int heartRateScore; //心率分数
 		private int systolicPressureScore; //收缩压分数
@@ -75,6 +75,8 @@ namespace ElnoTia
 			// outside a row's cases matches nothing, so that row keeps 0 points and no highlight.
 			if (dataModel != null)
 			{
+				heartRateScore = dataModel.HeartRateScore; systolicPressureScore = dataModel.SystolicPressureScore; breathingScore = dataModel.BreathingScore;
+				temperatureScore = dataModel.TemperatureScore; sonsciousScore = dataModel.SonsciousScore;
 				#region  加载分值
 
 				// Heart-rate index to points: 1 (≤40)=2, 2 (41-50)=1, 3 (51-100)=0, 4 (101-110)=1,

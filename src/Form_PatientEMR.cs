@@ -29,7 +29,7 @@ namespace ElnoTia
         public Form_PatientScore PateintScore;
         public Form_EpidemicNotifcation EpidemicNotifcation;
         public Form_ECG ECG;
-        public Form_CTNT CTNT;
+        public POCT CTNT;
         public Form_PatientEMR(string patientGuid, string name, string age, string comeHospital, string gender, string id)
         {
             InitializeComponent();
@@ -454,7 +454,7 @@ namespace ElnoTia
                     panel_Save.Visible = false;
                     break;
                 case "7":
-                    CTNT = new Form_CTNT(PatientGuid);
+                    CTNT = new POCT(PatientGuid, 1);
                     CTNT.TopLevel = false;
                     CTNT.FormBorderStyle = FormBorderStyle.None;
                     CTNT.Parent = panel_Content;

@@ -333,6 +333,7 @@ namespace ElnoTia
 
                     ClientFactory<T_Service_ChestPain_TreatmentInfoDTO> factory = new HttpClientFactory<T_Service_ChestPain_TreatmentInfoDTO>();
                     Client<T_Service_ChestPain_TreatmentInfoDTO> client = factory.VisitFactory();
+                    client.Post(strUrl, Treatment_List);
                 }
             }
             #endregion

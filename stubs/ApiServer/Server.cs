@@ -44,7 +44,7 @@ namespace ApiServer
         public Server(int port, string dataFile = null)
         {
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            string file = dataFile ?? Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "data.json");
+            string file = dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json");
             foreach (var p in JsonConvert.DeserializeObject<JObject>(File.ReadAllText(file, Encoding.UTF8), Plain).Properties())
                 tables[p.Name] = p.Value.Children<JObject>().ToList();
         }
