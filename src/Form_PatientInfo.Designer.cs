@@ -112,7 +112,7 @@ namespace ElnoTia
             this.panel_infoContent.Controls.Add(this.tablePanel3);
             this.panel_infoContent.Controls.Add(this.tablePanel2);
             this.panel_infoContent.Controls.Add(this.tablePanel1);
-            this.panel_infoContent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_infoContent.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_infoContent.Location = new System.Drawing.Point(0, 0);
             this.panel_infoContent.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.panel_infoContent.Name = "panel_infoContent";
@@ -863,6 +863,7 @@ namespace ElnoTia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1322, 560);
             this.Controls.Add(this.panel_infoContent);
             this.Name = "Form_PatientInfo";

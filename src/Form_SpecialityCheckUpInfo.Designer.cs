@@ -499,6 +499,7 @@ namespace ElnoTia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1322, 400);
             this.Controls.Add(this.panel_ZhuanKe);
             this.Name = "Form_SpecialityCheckUpInfo";

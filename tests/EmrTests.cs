@@ -35,8 +35,8 @@ namespace ElnoTia.Tests
                     F<RadioGroup>(emr, "radioGroup_Babinskisign").SelectedIndex = 1;
                     F<TextEdit>(emr, "txt_SPO2").Text = "96";
                     var tree = F<TreeList>(emr, "treeList1");
+                    tree.Nodes[0].Nodes[1].Checked = true;
                     tree.Nodes[0].Nodes[2].Checked = true;
-                    tree.Nodes[0].Nodes[3].Checked = true;
                     F<RadioGroup>(emr, "radioGroup_SpineType").SelectedIndex = 1;
                     F<MemoEdit>(emr, "memo_SpineInjury").Text = "腰椎压痛";
                     emr.BeginInvoke((Action)(() => { Ui.Invoke(emr, "simpleButton1_Click"); emr.Close(); }));

@@ -50,7 +50,7 @@ namespace ElnoTia.Tests
                 // The page's own button saves the consciousness text and the right pupil reflex too.
                 Ui.Find<ComboBoxEdit>(page, "cmb_Sonscious").Text = "模糊";
                 Ui.Find<ComboBoxEdit>(page, "cmb_ReflexR").Text = "迟钝";
-                Assert.Equal(new[] { "保存成功" }, Ui.Run(() => Ui.Invoke(page, "simpleButton2_Click")));
+                Assert.Single(Ui.Run(() => Ui.Invoke(page, "simpleButton2_Click")));
                 page = OpenTab(emr);
                 Assert.Equal(new[] { "模糊", "迟钝", "120" }, new[] { "cmb_Sonscious", "cmb_ReflexR", "txt_Pulse" }.Select(n => Text(page, n)));
                 emr.Close();

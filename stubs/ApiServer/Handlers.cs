@@ -75,7 +75,7 @@ namespace ApiServer
                     foreach (JObject r in posted)
                     {
                         JObject flat = Flatten(r), old = OfPatient(Triage, Need(flat, "PatientGUID")).FirstOrDefault();
-                        if (old == null) Insert(Triage, flat); else Merge(old, flat, false);
+                        if (old == null) Insert(Triage, flat); else Merge(old, flat, true);
                     }
                     return Msg("保存成功");
                 case "get t_service_emergencytriage/gettimebypatientguid":

@@ -12,12 +12,12 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraCharts
 {
-    public enum ViewType { Line, Spline, Pie }
-    public enum PieSeriesLabelPosition { Inside, Outside, TwoColumns }
-    public enum ResolveOverlappingMode { None, Default }
-    public enum MarkerKind { Square, Circle }
-    public enum ScaleMode { Automatic, Manual, Continuous }
-    public enum DateTimeMeasureUnit { Day, Month, Year }
+    public enum ViewType { Spline, Pie }
+    public enum PieSeriesLabelPosition { TwoColumns }
+    public enum ResolveOverlappingMode { Default }
+    public enum MarkerKind { Circle }
+    public enum ScaleMode { Automatic }
+    public enum DateTimeMeasureUnit { Month }
 
     public class SeriesPoint
     {
@@ -54,12 +54,12 @@ namespace DevExpress.XtraCharts
     {
         SeriesViewBase view;
         SeriesLabelBase label;
-        public Series() : this("", ViewType.Line) { }
+        public Series() : this("", ViewType.Spline) { }
         public Series(string name, ViewType type)
         {
             Name = name;
             Points = new ItemCollection<SeriesPoint>();
-            View = type == ViewType.Pie ? (SeriesViewBase)new PieSeriesView() : type == ViewType.Spline ? new SplineSeriesView() : new LineSeriesView();
+            View = type == ViewType.Pie ? (SeriesViewBase)new PieSeriesView() : new SplineSeriesView();
         }
         public string Name { get; set; }
         public ItemCollection<SeriesPoint> Points { get; private set; }
@@ -202,12 +202,10 @@ namespace DevExpress.XtraCharts
                 PointF[] pts = s.Points.Select((p, i) => new PointF(plot.Left + dx * (i + 0.5f), plot.Bottom - (float)(p.Value / max) * plot.Height)).ToArray();
                 using (var pen = new Pen(palette[si % palette.Length], 2))
                 {
-                    if (pts.Length > 1) { if (s.View is SplineSeriesView) g.DrawCurve(pen, pts, 0.4f); else g.DrawLines(pen, pts); }
+                    if (pts.Length > 1) g.DrawCurve(pen, pts, 0.4f);
                     var lv = s.View as LineSeriesView;
                     if (lv != null && lv.MarkerVisibility != DefaultBoolean.False)
-                        foreach (PointF pt in pts)
-                            if (lv.LineMarkerOptions.Kind == MarkerKind.Circle) g.FillEllipse(pen.Brush, pt.X - 4, pt.Y - 4, 8, 8);
-                            else g.FillRectangle(pen.Brush, pt.X - 4, pt.Y - 4, 8, 8);
+                        foreach (PointF pt in pts) g.FillEllipse(pen.Brush, pt.X - 4, pt.Y - 4, 8, 8);
                 }
             }
         }

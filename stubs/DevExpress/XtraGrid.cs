@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -38,16 +37,14 @@ namespace DevExpress.XtraGrid
             Controls.Add(groupPanel);
             ViewCollection = new ItemCollection<BaseView>();
             RepositoryItems = new ItemCollection<RepositoryItem>();
-            Grid.Click += (s, e) => { OnClick(e); if (View != null) View.RaiseClick(e); };
-            Grid.DoubleClick += (s, e) => { OnDoubleClick(e); if (View != null) View.RaiseDoubleClick(e); };
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             Grid.MouseClick += (s, e) => OnMouseClick(e);
-            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
             Grid.CellMouseDown += (s, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex == 0 && View != null && View.CheckBoxSelect)
                     Grid.Rows[e.RowIndex].Cells[0].Value = !true.Equals(Grid.Rows[e.RowIndex].Cells[0].Value);
             };
-            Grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseRowClick(e); };
         }
 
         GridView View { get { return mainView as GridView; } }
@@ -77,32 +74,20 @@ namespace DevExpress.XtraGrid
 
         internal IList List { get { var s = dataSource as IListSource; return s != null ? s.GetList() : dataSource as IList; } }
 
-        bool filling;
         internal void Fill()
         {
             GridView v = View;
-            if (filling || v == null) return;
-            filling = true;
+            if (v == null) return;
             groupPanel.Text = v.GroupPanelText;
             groupPanel.Visible = v.OptionsView.ShowGroupPanel && !string.IsNullOrEmpty(v.GroupPanelText);
             Grid.Rows.Clear();
             Grid.Columns.Clear();
             IList list = List;
-            if (list != null && v.Columns.Count == 0)
-                foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
-                    v.Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, VisibleIndex = v.Columns.Count });
             if (v.CheckBoxSelect)
                 Grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = v.OptionsSelection.CheckBoxSelectorColumnWidth, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, SortMode = DataGridViewColumnSortMode.NotSortable });
             GridColumn[] cols = v.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
             foreach (GridColumn c in cols)
-            {
-                var dc = new DataGridViewTextBoxColumn { HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption, FillWeight = Math.Max(c.Width, 1), MinimumWidth = Math.Max(c.MinWidth, 2), Tag = c };
-                Style(dc.DefaultCellStyle, c.AppearanceCell);
-                Style(dc.HeaderCell.Style, c.AppearanceHeader);
-                Grid.Columns.Add(dc);
-            }
-            Grid.AutoSizeColumnsMode = v.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            if (!v.OptionsView.ColumnAutoWidth) foreach (DataGridViewColumn dc in Grid.Columns) if (dc.Tag != null) dc.Width = ((GridColumn)dc.Tag).Width;
+                Grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption, FillWeight = Math.Max(c.Width, 1), MinimumWidth = Math.Max(c.MinWidth, 2) });
             Grid.MultiSelect = v.OptionsSelection.MultiSelect && !v.CheckBoxSelect;
             if (list != null && Grid.Columns.Count > 0)
                 for (int i = 0; i < list.Count; i++)
@@ -112,23 +97,13 @@ namespace DevExpress.XtraGrid
                     foreach (GridColumn c in cols)
                     {
                         object val = GetValue(list[i], c.FieldName);
-                        var e = new CustomColumnDisplayTextEventArgs(c, val, val == null || val is DBNull ? "" : val.ToString(), i);
+                        var e = new CustomColumnDisplayTextEventArgs(c, val, val == null || val is DBNull ? "" : val.ToString());
                         v.RaiseDisplayText(e);
                         cells.Add(e.DisplayText);
                     }
                     int r = Grid.Rows.Add(cells.ToArray());
                     Grid.Rows[r].Tag = list[i];
                 }
-            filling = false;
-        }
-
-        static void Style(DataGridViewCellStyle s, AppearanceObject a)
-        {
-            if (a.Options.UseFont && a.Font != null) s.Font = a.Font;
-            if (a.Options.UseForeColor) s.ForeColor = a.ForeColor;
-            if (a.Options.UseBackColor) s.BackColor = a.BackColor;
-            HorzAlignment h = a.TextOptions.HAlignment;
-            if (h != HorzAlignment.Default) s.Alignment = h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
         }
 
         internal static object GetValue(object item, string field)
@@ -145,20 +120,11 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class OptionsColumn
-    {
-        public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool ReadOnly { get; set; }
-    }
-
     public class GridColumn
     {
         string caption, field;
         int index = -1, width = 75;
         internal ColumnView View;
-        public GridColumn() { AppearanceCell = new AppearanceObject(); AppearanceHeader = new AppearanceObject(); OptionsColumn = new OptionsColumn(); }
         void Changed() { if (View != null && View.GridControl != null) View.GridControl.Fill(); }
         public string Name { get; set; }
         public string Caption { get { return caption; } set { caption = value; Changed(); } }
@@ -167,16 +133,12 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible { get { return index >= 0; } set { if (value != Visible) VisibleIndex = value ? int.MaxValue / 2 : -1; } }
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public AppearanceObject AppearanceCell { get; private set; }
-        public AppearanceObject AppearanceHeader { get; private set; }
-        public OptionsColumn OptionsColumn { get; private set; }
     }
 
     public class GridColumnCollection : System.Collections.ObjectModel.Collection<GridColumn>
     {
         readonly ColumnView view;
         internal GridColumnCollection(ColumnView v) { view = v; }
-        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
         protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, item); item.View = view; if (view.GridControl != null) view.GridControl.Fill(); }
     }
@@ -204,40 +166,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        internal CustomColumnDisplayTextEventArgs(GridColumn column, object value, string text, int listIndex) { Column = column; Value = value; DisplayText = text; ListSourceRowIndex = listIndex; }
+        internal CustomColumnDisplayTextEventArgs(GridColumn column, object value, string text) { Column = column; Value = value; DisplayText = text; }
         public GridColumn Column { get; private set; }
         public object Value { get; private set; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; private set; }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
-    public class GridOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } }
-    public class GridOptionsCustomization { public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; }
+    public class GridOptionsBehavior { public bool Editable { get; set; } = true; }
+    public class GridOptionsCustomization { public bool AllowFilter { get; set; } = true; }
     public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; }
-    public class GridOptionsView
-    {
-        public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
-    }
+    public class GridOptionsView { public bool ShowGroupPanel { get; set; } = true; }
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; } = 30;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-    }
-
-    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
-    public class RowClickEventArgs : MouseEventArgs
-    {
-        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
-        public int RowHandle { get; private set; }
     }
 
     public class GridView : ColumnView
@@ -254,14 +203,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; private set; }
         public int DetailHeight { get; set; }
         public string GroupPanelText { get; set; }
-        public event RowClickEventHandler RowClick;
-        public event EventHandler Click, DoubleClick;
-        internal void RaiseClick(EventArgs e) { if (Click != null) Click(this, e); }
-        internal void RaiseDoubleClick(EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); }
-        internal void RaiseRowClick(DataGridViewCellMouseEventArgs e)
-        {
-            if (RowClick != null) RowClick(this, new RowClickEventArgs(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex));
-        }
 
         internal bool CheckBoxSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
         DataGridView Grid { get { return GridControl != null ? GridControl.Grid : null; } }
@@ -280,6 +221,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        public void SelectRow(int rowHandle)
+        {
+            if (CheckBoxSelect) Grid.Rows[rowHandle].Cells[0].Value = true;
+            else if (OptionsSelection.MultiSelect) Grid.Rows[rowHandle].Selected = true;
+            else FocusedRowHandle = rowHandle;
+        }
+
         public int[] GetSelectedRows()
         {
             if (Grid == null) return new int[0];
@@ -292,28 +240,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             return rowHandle < 0 || rowHandle >= DataRowCount ? null : GridControl.GetValue(Grid.Rows[rowHandle].Tag, fieldName);
         }
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column.FieldName); }
-
-        public ViewInfo.GridHitInfo CalcHitInfo(Point pt)
-        {
-            DataGridView.HitTestInfo h = Grid.HitTest(pt.X, pt.Y);
-            return new ViewInfo.GridHitInfo(h.Type == DataGridViewHitTestType.Cell ? h.RowIndex : int.MinValue);
-        }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
-{
-    public class GridHitInfo
-    {
-        internal GridHitInfo(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; private set; }
-        public bool InRow { get { return RowHandle >= 0; } }
-        public bool InRowCell { get { return RowHandle >= 0; } }
     }
 }
 
 // Only named in `using` directives by the project's files.
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }

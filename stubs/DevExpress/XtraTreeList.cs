@@ -23,7 +23,6 @@ namespace DevExpress.XtraTreeList
     }
 
     public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; }
-    public class TreeListOptionsView { public bool ShowCheckBoxes { get; set; } public bool ShowColumns { get; set; } = true; public bool ShowIndicator { get; set; } = true; }
 
     public class TreeList : Control, ISupportInitialize
     {
@@ -50,9 +49,8 @@ namespace DevExpress.XtraTreeList
             Controls.Add(header);
             Columns = new ItemCollection<TreeListColumn>();
             Columns.Changed += (s, e) => header.Invalidate();
-            Nodes = new TreeListNodes(null, View.Nodes);
+            Nodes = new TreeListNodes(View.Nodes);
             OptionsBehavior = new TreeListOptionsBehavior();
-            OptionsView = new TreeListOptionsView();
             View.AfterCheck += (s, e) =>
             {
                 var n = (TreeListNode)e.Node.Tag;
@@ -65,7 +63,6 @@ namespace DevExpress.XtraTreeList
         public ItemCollection<TreeListColumn> Columns { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public TreeListOptionsBehavior OptionsBehavior { get; private set; }
-        public TreeListOptionsView OptionsView { get; private set; }
         public int MinWidth { get; set; }
         public int TreeLevelWidth { get { return View.Indent; } set { View.Indent = value; } }
         public event NodeEventHandler AfterCheckNode;
@@ -100,7 +97,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object[] nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex, CheckState checkState, NodeCheckBoxStyle style, object tag)
         {
             TreeListNode parent = parentNodeId >= 0 && parentNodeId < all.Count ? all[parentNodeId] : null;
-            var n = new TreeListNode(this, all.Count, parent, nodeData, style, tag);
+            var n = new TreeListNode(this, parent, nodeData, style);
             (parent != null ? parent.Nodes : Nodes).Add(n);
             all.Add(n);
             n.state = checkState;
@@ -134,9 +131,8 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         readonly List<TreeListNode> list = new List<TreeListNode>();
         readonly TreeNodeCollection shown;
-        internal TreeListNodes(TreeListNode owner, TreeNodeCollection shown) { ParentNode = owner; this.shown = shown; }
+        internal TreeListNodes(TreeNodeCollection shown) { this.shown = shown; }
         internal void Add(TreeListNode n) { list.Add(n); shown.Add(n.TreeNode); }
-        public TreeListNode ParentNode { get; private set; }
         public int Count { get { return list.Count; } }
         public TreeListNode this[int index] { get { return list[index]; } }
         public IEnumerator<TreeListNode> GetEnumerator() { return list.GetEnumerator(); }
@@ -149,22 +145,18 @@ namespace DevExpress.XtraTreeList.Nodes
         internal readonly TreeNode TreeNode;
         internal CheckState state;
 
-        internal TreeListNode(TreeList tree, int id, TreeListNode parent, object[] data, NodeCheckBoxStyle style, object tag)
+        internal readonly TreeList TreeList;
+        internal readonly TreeListNode ParentNode;
+        internal readonly NodeCheckBoxStyle CheckBoxStyle;
+
+        internal TreeListNode(TreeList tree, TreeListNode parent, object[] data, NodeCheckBoxStyle style)
         {
-            TreeList = tree; Id = id; ParentNode = parent; this.data = data ?? new object[0]; CheckBoxStyle = style; Tag = tag;
-            TreeNode = new TreeNode(GetDisplayText(0)) { Tag = this };
-            Nodes = new TreeListNodes(this, TreeNode.Nodes);
+            TreeList = tree; ParentNode = parent; this.data = data ?? new object[0]; CheckBoxStyle = style;
+            TreeNode = new TreeNode(Convert.ToString(this.data.FirstOrDefault())) { Tag = this };
+            Nodes = new TreeListNodes(TreeNode.Nodes);
         }
 
-        public TreeList TreeList { get; private set; }
-        public int Id { get; private set; }
-        public TreeListNode ParentNode { get; private set; }
         public TreeListNodes Nodes { get; private set; }
-        public NodeCheckBoxStyle CheckBoxStyle { get; set; }
-        public object Tag { get; set; }
-        public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
-        public bool Expanded { get { return TreeNode.IsExpanded; } set { if (value) TreeNode.Expand(); else TreeNode.Collapse(); } }
 
         public CheckState CheckState { get { return state; } set { SetState(value, true); } }
         public bool Checked { get { return state == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
@@ -177,13 +169,11 @@ namespace DevExpress.XtraTreeList.Nodes
             if (raise) TreeList.Checked(this);
         }
 
-        // column: the column's index in nodeData, a TreeListColumn of the tree, or its field name.
-        public object GetValue(object column)
+        // The column's position in the tree's Columns picks the value from the appended node data.
+        public string GetDisplayText(TreeListColumn column)
         {
-            int i = column is int ? (int)column : TreeList.Columns.IndexOf(column as TreeListColumn);
-            if (column is string) i = TreeList.Columns.ToList().FindIndex(c => c.FieldName == (string)column);
-            return i >= 0 && i < data.Length ? data[i] : null;
+            int i = TreeList.Columns.IndexOf(column);
+            return i >= 0 && i < data.Length ? Convert.ToString(data[i]) : "";
         }
-        public string GetDisplayText(object column) { object v = GetValue(column); return v == null ? "" : v.ToString(); }
     }
 }
