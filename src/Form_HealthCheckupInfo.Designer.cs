@@ -654,6 +654,9 @@ namespace ElnoTia
             labelControl12.Size = new Size(7, 22);
             labelControl12.Text = "/";
             labelControl12.UseMnemonic = false;
+            tablePanel15.Columns.AddRange(new TablePanelColumn[] {
+            new TablePanelColumn(TablePanelEntityStyle.Relative, 8F),
+            new TablePanelColumn(TablePanelEntityStyle.Relative, 84F)});
             tablePanel15.Controls.Add(panelControl30);
             tablePanel15.Controls.Add(labelControl86);
             tablePanel15.Dock = DockStyle.Top;
@@ -1148,6 +1151,7 @@ namespace ElnoTia
             labelControl67.Appearance.Font = new Font("Tahoma", 11F);
             labelControl67.Appearance.Options.UseFont = true;
             labelControl67.Appearance.Options.UseTextOptions = true;
+            labelControl67.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             tablePanel11.SetColumn(labelControl67, 4);
             labelControl67.Dock = DockStyle.Fill;
             labelControl67.Location = new Point(664, 49);
@@ -1589,6 +1593,7 @@ namespace ElnoTia
             panelControl4.BorderStyle = BorderStyles.NoBorder;
             panelControl4.Controls.Add(labelControl13);
             panelControl4.Dock = DockStyle.Top;
+            panelControl4.Location = new Point(0, 121);
             panelControl4.Name = "panelControl4";
             panelControl4.Size = new Size(1322, 37);
             labelControl13.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) 

@@ -33,9 +33,10 @@ namespace ElnoTia
 
         private void btn_MEWS_Click(object sender, EventArgs e)
         {
-            using (Form_MEWS form = new Form_MEWS(_patientGuid, 0))
+            // 保存后经 Owner 刷新本页列表（Mono 的 ShowDialog(owner) 会改用顶层窗体作 Owner）
+            using (Form_MEWS form = new Form_MEWS(_patientGuid, 0) { Owner = this })
             {
-                form.ShowDialog(this);
+                form.ShowDialog();
             }
         }
 
@@ -51,9 +52,9 @@ namespace ElnoTia
                     break;
                 }
             }
-            using (Form_PAIN form = new Form_PAIN(_patientGuid, score))
+            using (Form_PAIN form = new Form_PAIN(_patientGuid, score) { Owner = this })
             {
-                form.ShowDialog(this);
+                form.ShowDialog();
             }
         }
     }

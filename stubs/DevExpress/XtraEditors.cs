@@ -273,6 +273,7 @@ namespace DevExpress.XtraEditors
         {
             box = CreateBox();
             box.TextChanged += (s, e) => { OnTextChanged(e); if (!inSet) Apply(ParseText(box.Text), true); };
+            box.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(box);
             PropertiesChanged();
         }
