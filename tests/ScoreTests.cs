@@ -19,10 +19,9 @@ namespace ElnoTia.Tests
 
         static DataRow FirstRow(Form_PatientScore page) => ((DataTable)Ui.Find<GridControl>(page, "gridControl_Score").DataSource).Rows[0];
 
-        static void Pick(Form dialog, params string[] handlers)
-        {
-            foreach (string h in handlers) Ui.Invoke(dialog, h);
-        }
+        /// <summary>Clicks the handlers once the dialog's own loop runs, so the message boxes they open are answered too.</summary>
+        static void Pick(Form dialog, params string[] handlers) =>
+            dialog.BeginInvoke(new System.Action(() => { foreach (string h in handlers) Ui.Invoke(dialog, h); }));
 
         [Fact]
         public void MewsAndPainAreSavedAndListed()
@@ -35,9 +34,10 @@ namespace ElnoTia.Tests
                 var texts = Ui.Run(() => Ui.Invoke(page, "btn_MEWS_Click"), dialog =>
                 {
                     if (!(dialog is Form_MEWS)) return false;
-                    Pick(dialog, "lbl_heartRateScore5_Click", "lbl_systolicPressureScore3_Click", "lbl_breathingScore4_Click", "lbl_temperatureScore2_Click", "lbl_sonsciousScore1_Click");
+                    foreach (string h in new[] { "lbl_heartRateScore5_Click", "lbl_systolicPressureScore3_Click", "lbl_breathingScore4_Click", "lbl_temperatureScore2_Click", "lbl_sonsciousScore1_Click" })
+                        Ui.Invoke(dialog, h);
                     total = Ui.Find<LabelControl>(dialog, "lbl_TotaoSocre").Text;
-                    Ui.Invoke(dialog, "simpleButton1_Click");
+                    Pick(dialog, "simpleButton1_Click");
                     return true;
                 });
                 Assert.Equal("5", total);
@@ -87,8 +87,7 @@ namespace ElnoTia.Tests
                 var texts = Ui.Run(() => Ui.Invoke(page, "btn_PAIN_Click"), dialog =>
                 {
                     if (!(dialog is Form_PAIN)) return false;
-                    Ui.Invoke(dialog, "simpleButton1_Click");
-                    dialog.Close();
+                    dialog.BeginInvoke(new System.Action(() => { Ui.Invoke(dialog, "simpleButton1_Click"); dialog.Close(); }));
                     return true;
                 });
                 Assert.Equal(new[] { "请检查完善必填项信息！！" }, texts);
