@@ -47,11 +47,6 @@ namespace HL_FristAidPlatform_MultiSystemPublic
         /// </summary>
         private void btn_Send_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(memo_Content.Text.Trim()))
-            {
-                XtraMessageBox.Show("请填写通知内容！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
             try
             {
                 T_Service_OneClickNotificationDTO dto = new T_Service_OneClickNotificationDTO();
