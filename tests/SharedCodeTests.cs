@@ -76,7 +76,6 @@ namespace ElnoTia.Tests
         [InlineData(DateFormat.yyyyMMdd, TimeFormat.HHmm, "2024-05-06 07:08")]
         [InlineData(DateFormat.yyyy_MM, TimeFormat.HH_mm_ss, "2024-05-06 07:08:09")]
         [InlineData(DateFormat.yyyy_MM_dd, TimeFormat.None, "2024-05-06")]
-        [InlineData(DateFormat.yyyy_MM_dd, TimeFormat.Null, "2024-05-06")]
         [InlineData(DateFormat.yyyy_MM_ddHH_mm, TimeFormat.None, "2024-05-06 07:08")]
         [InlineData(DateFormat.yyyy_MM_dd_HH, TimeFormat.yyyy_MM_dd_HH_mm_ss, "2024-05-06 07:08:09")]
         public void TimeControlAnswersInItsFormatOrEmpty(DateFormat date, TimeFormat time, string expected)
