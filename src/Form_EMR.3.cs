@@ -78,13 +78,7 @@ namespace ElnoTia
         /// </summary>
         private void dateEdit_Birthday_TimeValueChanged(object sender, EventArgs e)
         {
-            DateTime birthday;
-            if (!DateTime.TryParse(dateEdit_Birthday.TimeValue, out birthday))
-                return;
-            int age = DateTime.Today.Year - birthday.Year;
-            if (birthday > DateTime.Today.AddYears(-age))
-                age--;
-            txt_Age.Text = age.ToString();
+            Form_PatientInfo.SetAge(dateEdit_Birthday, txt_Age);
         }
 
         /// <summary>

@@ -95,13 +95,18 @@ namespace ElnoTia
         /// </summary>
         private void dateEdit_Birthday_TimeValueChanged(object sender, EventArgs e)
         {
+            SetAge(dateEdit_Birthday, txt_Age);
+        }
+
+        internal static void SetAge(TimeControl birthdayEdit, TextEdit ageEdit)
+        {
             DateTime birthday;
-            if (!DateTime.TryParse(dateEdit_Birthday.TimeValue, out birthday))
+            if (!DateTime.TryParse(birthdayEdit.TimeValue, out birthday))
                 return;
             int age = DateTime.Today.Year - birthday.Year;
             if (birthday > DateTime.Today.AddYears(-age))
                 age--;
-            txt_Age.Text = age.ToString();
+            ageEdit.Text = age.ToString();
         }
 
         /// <summary>
