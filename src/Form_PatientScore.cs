@@ -33,9 +33,10 @@ namespace ElnoTia
 
         private void btn_MEWS_Click(object sender, EventArgs e)
         {
-            // 保存后经 Owner 刷新本页列表（Mono 的 ShowDialog(owner) 会改用顶层窗体作 Owner）
+            // 保存后经 Owner 刷新本页列表；Mono 的 ShowDialog 会把 Owner 换成顶层窗体，故显示后再设回本页
             using (Form_MEWS form = new Form_MEWS(_patientGuid, 0) { Owner = this })
             {
+                form.Shown += (s, a) => form.Owner = this;
                 form.ShowDialog();
             }
         }
@@ -54,6 +55,7 @@ namespace ElnoTia
             }
             using (Form_PAIN form = new Form_PAIN(_patientGuid, score) { Owner = this })
             {
+                form.Shown += (s, a) => form.Owner = this;
                 form.ShowDialog();
             }
         }
