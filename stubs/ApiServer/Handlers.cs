@@ -1,4 +1,4 @@
-// Stand-in for the Web API server: the endpoints of the contract table in shared/design.md.
+// Stand-in for the Web API server: the endpoints that the client calls.
 // Paths match case-insensitively (api/{base|service}/{Controller}/{Action}); query names too.
 // Columns of the list answers:
 //   T_Service_Patient/GetMedicalRecordList   the patient records as posted (GUID, ID, Name, Gender, Age, ...,

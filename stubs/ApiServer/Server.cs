@@ -1,5 +1,5 @@
-// Stand-in for the Web API server: an HttpListener on 127.0.0.1 serving the contract table of
-// shared/design.md from an in-memory store. Each instance starts from the base lists in data.json
+// Stand-in for the Web API server: an HttpListener on 127.0.0.1 serving the endpoints that the
+// client calls from an in-memory store. Each instance starts from the base lists in data.json
 // (beside the assembly, or the file given) and keeps what clients post until it stops.
 // Records are JObjects (schema-less), kept per table; the answers are built in Handlers.cs.
 using System;

@@ -60,6 +60,17 @@ namespace DevExpress.XtraEditors
             if (source is IListSource) source = ((IListSource)source).GetList();
             return source is IEnumerable ? ((IEnumerable)source).Cast<object>().ToList() : new List<object>();
         }
+        // A drop-down whose items are drawn with DrawString: Mono's own list draws no Chinese item.
+        public static ComboBox Combo()
+        {
+            ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, DrawMode = DrawMode.OwnerDrawFixed };
+            c.DrawItem += (s, e) =>
+            {
+                e.DrawBackground();
+                if (e.Index >= 0) using (Brush b = new SolidBrush(e.ForeColor)) e.Graphics.DrawString(c.GetItemText(c.Items[e.Index]), e.Font, b, e.Bounds);
+            };
+            return c;
+        }
         public static object Field(object row, string member)
         {
             if (string.IsNullOrEmpty(member) || row == null) return row;
@@ -241,6 +252,8 @@ namespace DevExpress.XtraEditors
             ImageOptions = new ImageOptions(this);
             FlatStyle = FlatStyle.Flat;
             FlatAppearance.BorderColor = Draw.Border;
+            // Mono draws no Chinese caption while TextImageRelation is Overlay; this relation draws it with DrawString.
+            TextImageRelation = TextImageRelation.ImageBeforeText;
         }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
@@ -338,7 +351,7 @@ namespace DevExpress.XtraEditors
         ComboBox Combo { get { return (ComboBox)box; } }
         protected override Control CreateBox()
         {
-            ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
+            ComboBox c = Draw.Combo();
             c.KeyPress += (s, e) => e.Handled = Properties.ReadOnly || Properties.TextEditStyle == TextEditStyles.DisableTextEditor;
             return c;
         }
@@ -386,7 +399,7 @@ namespace DevExpress.XtraEditors
         ComboBox Combo { get { return (ComboBox)box; } }
         protected override Control CreateBox()
         {
-            ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
+            ComboBox c = Draw.Combo();
             c.KeyPress += (s, e) => e.Handled = true;
             c.SelectionChangeCommitted += (s, e) => { if (c.SelectedIndex >= 0) EditValue = Value(c.SelectedIndex); };
             return c;
