@@ -164,6 +164,8 @@ namespace ElnoTia
             string values = "", illnessLevel = "", whereAbouts = "";
             PublicClass.GetCheckedListBoxItemValues(ck_IllnessLevel, ",", ref values, ref illnessLevel);
             PublicClass.GetCheckedListBoxItemValues(ck_WhereAbouts, ",", ref values, ref whereAbouts);
+            // One answer for the four posts: the first refusal's message, else 保存成功.
+            List<string> refused = new List<string>();
             Post("api/service/T_Service_Patient/UpdateOrInsert", new T_Service_PatientDTO
             {
                 GUID = _patientGuid,
@@ -188,7 +190,7 @@ namespace ElnoTia
                 AllergyHistory = memo_AllergyHistory.Text,
                 AllergicHistoryInfo = memo_AllergicHistoryInfo.Text,
                 DiseaseRecord = memo_DiseaseRecord.Text
-            });
+            }, refused);
 
             // The mapping of Form_HealthCheckupInfo.SaveHealthCheckup for the controls this page has.
             // 呼吸状况 is stored as the tab's item value (1 正常 .. 4 停止), -1 when none is checked.
@@ -252,7 +254,7 @@ namespace ElnoTia
                     AirwayAbnormal = txt_AirwayAbnormal.Text,
                     BreathingState = breathingState
                 }
-            });
+            }, refused);
 
             // As Form_AssistantExaminationInfo.SaveAssistantExaminatonInfo saves a new record.
             AssistantExamination assistant = new AssistantExamination
@@ -270,7 +272,7 @@ namespace ElnoTia
             };
             if (!string.IsNullOrEmpty(time_CDateTime.TimeValue))
                 assistant.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue);
-            Post("api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert", new AssistantExaminationDTO { PatientGUID = _patientGuid, AssistantExamination = assistant });
+            Post("api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert", new AssistantExaminationDTO { PatientGUID = _patientGuid, AssistantExamination = assistant }, refused);
 
             // The types are the radio groups' SelectedIndex, -1 when none is chosen.
             Post("api/service/T_Service_FirstAid_SpecialityCheckUp/UpdateOrInsert", new SpecialityCheckUpDTO
@@ -294,17 +296,20 @@ namespace ElnoTia
                     LimbType = radioGroup_limbType.SelectedIndex,
                     LimbInjury = memo_limbInjury.Text
                 }
-            });
+            }, refused);
+            XtraMessageBox.Show(refused.Count == 0 ? "保存成功" : refused[0]);
         }
 
         /// <summary>
-        /// Posts one record as a one-element list and shows the answer as the tabs do.
+        /// Posts one record as a one-element list; a refusal's message (保存失败 when it has none) is added to refused.
         /// </summary>
-        private static void Post<T>(string url, T dto)
+        private static void Post<T>(string url, T dto, List<string> refused)
         {
             ClientFactory<T> clientFactory = new HttpClientFactory<T>();
             Client<T> client = clientFactory.VisitFactory();
-            Form_PatientInfo.ShowAnswer(client.Post(url, new List<T> { dto }));
+            ListEntity<T> rev = client.Post(url, new List<T> { dto });
+            if (!rev.Success)
+                refused.Add(string.IsNullOrEmpty(rev.DataString) ? "保存失败" : rev.DataString.Trim('"'));
         }
 
         #endregion

@@ -42,7 +42,7 @@ namespace ElnoTia.Tests
                     emr.BeginInvoke((Action)(() => { Ui.Invoke(emr, "simpleButton1_Click"); emr.Close(); }));
                     return true;
                 });
-                Assert.Equal(Enumerable.Repeat("保存成功", 4), texts);
+                Assert.Equal(new[] { "保存成功" }, texts);
 
                 var shown = (DataTable)F<GridControl>(list, "gridControl_Patient").DataSource;
                 Assert.Contains(shown.Rows.Cast<DataRow>(), r => (string)r["Name"] == "王新病");
@@ -62,6 +62,19 @@ namespace ElnoTia.Tests
                 Assert.Equal(1, (int)speciality["SpineType"]);
                 Assert.Equal("腰椎压痛", (string)speciality["SpineInjury"]);
                 list.Close();
+            }
+        }
+
+        [Fact]
+        public void RefusedSaveShowsTheFirstRefusalOnce()
+        {
+            using (var api = new Api())
+            {
+                var emr = Ui.Show(new Form_EMR());
+                HL_FristAidPlatform_Public.Information.ApiBaseUrl = api.Url + "x/";
+                var texts = Ui.Run(() => Ui.Invoke(emr, "simpleButton1_Click"));
+                Assert.Equal(new[] { "未知的地址：/x/api/service/T_Service_Patient/UpdateOrInsert" }, texts);
+                emr.Close();
             }
         }
 
