@@ -43,8 +43,8 @@ namespace ElnoTia
                     // guid2 holds the GUID of the loaded record. It stays null when no row came
                     // back, and the save code treats that as a new record.
                     guid2 = dataTable.Rows[0]["GUID"].ToString();
-                    // A stored GLU of -1 is shown as an empty box. Saving an empty box sends 0,
-                    // not -1, so a load followed by a save turns -1 into 0.
+                    // A stored GLU of -1 (no value) is shown as an empty box, and the save sends
+                    // an empty box back as -1.
                     txt_GLU.Text = dataTable.Rows[0]["GLU"].ToString() == "-1" ? "" : dataTable.Rows[0]["GLU"].ToString();
                     txt_SPO2.Text = dataTable.Rows[0]["SPO2"].ToString(); ;
                     memo_Other.Text = dataTable.Rows[0]["Other"].ToString();
@@ -65,8 +65,8 @@ namespace ElnoTia
         }
 
         /// <summary>
-        /// str is a comma-separated list. Checking a node adds a separator only when str already
-        /// has content.
+        /// str is a comma-separated list of the checked nodes' texts. Checking a node adds a
+        /// separator only when str already has content; unchecking takes the node's text out.
         /// </summary>
         private void treeList1_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
         {
@@ -76,12 +76,14 @@ namespace ElnoTia
                 {
                     str += ",";
                 }
+                str += e.Node.GetDisplayText(0);
             }
             else
             {
                 if (!string.IsNullOrEmpty(str))
                 {
                     List<string> list = str.Split(',').ToList();
+                    list.Remove(e.Node.GetDisplayText(0));
                     str = string.Join(",", list.ToArray());
                 }
             }
@@ -102,9 +104,9 @@ namespace ElnoTia
                 {
                     dto.AssistantExamination.CreateUser = Information.User.ID;
                 }
-                // An empty box is sent as 0. Any other text that decimal.Parse rejects throws
+                // An empty box is sent as -1 (no value). Any other text that decimal.Parse rejects throws
                 // here, before anything is posted.
-                dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "0" : txt_GLU.Text);
+                dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "-1" : txt_GLU.Text);
                 dto.AssistantExamination.SPO2 = txt_SPO2.Text;
                 dto.AssistantExamination.Other = memo_Other.Text.ToString();
                 dto.AssistantExamination.Illness = cmb_Illness.Text;
@@ -183,7 +185,7 @@ namespace ElnoTia
                 {
                     dto.AssistantExamination.CreateUser = Information.User.ID;
                 }
-                dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "0" : txt_GLU.Text);
+                dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "-1" : txt_GLU.Text);
                 dto.AssistantExamination.SPO2 = txt_SPO2.Text;
                 dto.AssistantExamination.Other = memo_Other.Text.ToString();
                 dto.AssistantExamination.Illness = cmb_Illness.Text;
@@ -258,10 +260,10 @@ namespace ElnoTia
                     // the top ends that second call.
                     txt_SPO2.Text = "";
                 }
-                else
+                // The SPO2 value is read as a number once it is one; a lone minus sign or dot, or a
+                // trailing dot, is left as typed and keeps its colour.
+                else if (double.TryParse(txt_SPO2.Text.Trim(), out double number))
                 {
-                    // The SPO2 value is read as a whole number.
-                    var number = int.Parse(txt_SPO2.Text.Trim());
                     // SPO2 is shown in red outside 95–100. For example, 94 is red and 95 is black.
                     if (number < 95 || number > 100)
                     {
@@ -300,10 +302,10 @@ namespace ElnoTia
                 {
                     txt_GLU.Text = "";
                 }
-                else
+                // The GLU value is read as a double, so decimals such as 5.6 are accepted. Text the
+                // pattern lets through but that is no number yet ("-", ".", "1..2") keeps its colour.
+                else if (double.TryParse(txt_GLU.Text.Trim(), out double number))
                 {
-                    // The GLU value is read as a double, so decimals such as 5.6 are accepted.
-                    double  number = double.Parse(txt_GLU.Text.Trim());
                     // GLU is shown in red outside 3.9–11.1. For example, 3.8 is red, and both 3.9
                     // and 11.1 are black.
                     if (number < 3.9 || number > 11.1)

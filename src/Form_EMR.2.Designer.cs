@@ -233,7 +233,7 @@ namespace ElnoTia
             this.tablePanel3.SetColumn(this.dateEdit_Attack_Time, 1);
             this.dateEdit_Attack_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
             this.dateEdit_Attack_Time.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dateEdit_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM;
+            this.dateEdit_Attack_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
             this.dateEdit_Attack_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.dateEdit_Attack_Time.Location = new System.Drawing.Point(122, 8);
             this.dateEdit_Attack_Time.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);

@@ -260,7 +260,7 @@ namespace ElnoTia
             AssistantExamination assistant = new AssistantExamination
             {
                 CreateUser = Information.User.ID,
-                GLU = decimal.Parse(txt_GLU.Text == "" ? "0" : txt_GLU.Text),
+                GLU = decimal.Parse(txt_GLU.Text == "" ? "-1" : txt_GLU.Text),
                 SPO2 = txt_SPO2.Text,
                 Other = memo_Other.Text,
                 Illness = cmb_Illness.Text,

@@ -100,6 +100,9 @@ namespace ElnoTia
         /// </summary>
         public void CreateTabPanel(int total, List<EtiologicalModel> list)
         {
+            // The previous query's tiles go with their panel.
+            if (tab != null)
+                tab.Dispose();
             this.panelControl2.Controls.Clear();
             #region  创建Tabal
             // Row count is the ceiling of total / 3; e.g. 7 causes give 3 rows, and the last row

@@ -133,7 +133,12 @@ namespace ElnoTia
                     // in place and only the colour update is skipped.
                     return;
                 }
-                Int32 num = Int32.Parse(this.txt_Pulse.Text.Trim());
+                // The pattern also lets through decimals, lone signs and dots, and digit runs
+                // past Int32; only a whole number updates the colour.
+                if (!Int32.TryParse(this.txt_Pulse.Text.Trim(), out Int32 num))
+                {
+                    return;
+                }
                 // Normal range is 60–100 inclusive, so 59 or 101 turns the text red.
                 if (num < 60 || num > 100)
                 {
@@ -157,7 +162,10 @@ namespace ElnoTia
                     this.txt_SystolicPressure.Text = "";
                     return;
                 }
-                Int32 num = Int32.Parse(this.txt_SystolicPressure.Text.Trim());
+                if (!Int32.TryParse(this.txt_SystolicPressure.Text.Trim(), out Int32 num))
+                {
+                    return;
+                }
                 // Normal systolic range is 90–139 inclusive, so 140 is red.
                 if (num < 90 || num > 139)
                 {
@@ -179,7 +187,10 @@ namespace ElnoTia
                     this.txt_DiastolicPressure.Text = "";
                     return;
                 }
-                Int32 num = Int32.Parse(this.txt_DiastolicPressure.Text.Trim());
+                if (!Int32.TryParse(this.txt_DiastolicPressure.Text.Trim(), out Int32 num))
+                {
+                    return;
+                }
                 // Normal diastolic range is 60–89 inclusive, so 90 is red.
                 if (num < 60 || num > 89)
                 {
@@ -201,7 +212,10 @@ namespace ElnoTia
 
                     return;
                 }
-                Int32 num = Int32.Parse(this.txt_Breathing.Text.Trim());
+                if (!Int32.TryParse(this.txt_Breathing.Text.Trim(), out Int32 num))
+                {
+                    return;
+                }
                 // Only 18–20 breaths count as normal, so 16 or 22 is red.
                 if (num < 18 || num > 20)
                 {
@@ -222,7 +236,10 @@ namespace ElnoTia
                 {
                     return;
                 }
-                Int32 num = Int32.Parse(this.text_HeartRate.Text.Trim());
+                if (!Int32.TryParse(this.text_HeartRate.Text.Trim(), out Int32 num))
+                {
+                    return;
+                }
                 if (num < 60 || num > 100)
                 {
                     this.text_HeartRate.ForeColor = System.Drawing.Color.Red;

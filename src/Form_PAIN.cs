@@ -274,10 +274,10 @@ namespace ElnoTia
                 ListEntity<PAINDTO> ret = client.Post(methodstr, list);
                 if (ret.Success)
                 {
-                    // A successful reply carries a JSON object in DataString, and that object is
-                    // expected to hold a "Msg" key. Its text is shown only when it is not empty.
+                    // A successful reply carries a JSON object in DataString, which may hold a "Msg"
+                    // key. Its text is shown only when it is there and not empty.
                     var oo = (Newtonsoft.Json.Linq.JObject)JsonConvert.DeserializeObject(ret.DataString);
-                    string s = oo["Msg"].ToString();
+                    string s = oo["Msg"]?.ToString();
                     if (!string.IsNullOrEmpty(s))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(s);
@@ -300,9 +300,9 @@ namespace ElnoTia
             }
             catch (Exception exp)
             {
-                // Exceptions, including a reply without "Msg" or a wrong Owner type, are only
-                // written to the error log under the form's title, and no message is shown to the
-                // user.
+                // Exceptions, such as a reply that is not a JSON object or a wrong Owner type, are
+                // only written to the error log under the form's title, and no message is shown to
+                // the user.
                 PublicClass.WriteErrorLog(this.Text, "保存RMES评分信息\r\n" + exp);
             }
         }

@@ -75,8 +75,7 @@ namespace ElnoTia
 
             //默认打开基础页面
             MenuClick(panel_info, "1");
-            // The footer is filled once, on load. Saving triage or basic data later does not
-            // refresh these times.
+            // The footer is filled on load, and again after a triage save.
             GetTimeByPatientGUID();
 
         }
@@ -392,8 +391,10 @@ namespace ElnoTia
             // Stored before the page is built so the save button routes to the page currently
             // shown.
             pageIndex = index;
-            // Clearing removes the previous page from the panel but does not dispose it. Each tab
-            // click builds a fresh page with a fresh data load, and its field is overwritten.
+            // The previous page is disposed, which also takes it out of the panel. Each tab click
+            // builds a fresh page with a fresh data load, and its field is overwritten.
+            while (panel_Content.Controls.Count > 0)
+                panel_Content.Controls[0].Dispose();
             panel_Content.Controls.Clear();
             // Save starts visible on every switch. The cases for pages without a save routine (6,
             // 7, 8, 10) hide it again, so a page only needs to turn it off, never on.
@@ -463,9 +464,8 @@ namespace ElnoTia
                     panel_Save.Visible = false;
                     break;
                 case "8":
-                    // The score page also receives the arrival mode, which holds the value passed
-                    // in at construction. A mode changed through the triage save is not reflected
-                    // here.
+                    // The score page also receives the arrival mode: the value passed in at
+                    // construction, or the one the last triage save stored.
                     PateintScore = new Form_PatientScore(PatientGuid, ComeHospital);
                     PateintScore.TopLevel = false;
                     PateintScore.FormBorderStyle = FormBorderStyle.None;
@@ -540,9 +540,15 @@ namespace ElnoTia
                     break;
                 case "2":
                     // The triage page returns the arrival mode code it saved. The header is
-                    // relabelled with the same 1 to 6 mapping used on load. An unmatched or null
-                    // code keeps the old label.
+                    // relabelled with the same 1 to 6 mapping used on load, and the mode is kept
+                    // for the footer, which is filled again. An unmatched or null code keeps the
+                    // old label.
                     string come= PatientTriage.SavePatientTriage();
+                    if (!string.IsNullOrEmpty(come))
+                    {
+                        ComeHospital = come;
+                        GetTimeByPatientGUID();
+                    }
                     if (come == "1")
                         lbl_comeHospital.Text = "自行来院";
                     if (come == "2")
@@ -595,6 +601,8 @@ namespace ElnoTia
                 // tables is hidden.
                 if (ComeHospital == "2")
                 {
+                    tablePanel2.Columns[4].Visible = true;
+                    tablePanel3.Columns[4].Visible = true;
                     lbl_TimeText2.Text = "呼救时间";
                     if (patient.CallTime != null && !string.IsNullOrEmpty(patient.CallTime.ToString()))
                     {
@@ -617,8 +625,7 @@ namespace ElnoTia
                     lbl_TimeValue4.Text = patient.ArrivalDoorTime;
                     // Both tables are hidden together because column 4 holds the fifth time slot
                     // in one table and its marker icon in the other. Hiding only one would leave a
-                    // stray icon or an empty slot. The columns are never shown again in this
-                    // method, so the layout is set once per window.
+                    // stray icon or an empty slot. Mode "2" shows them again.
                     tablePanel2.Columns[4].Visible = false;
                     tablePanel3.Columns[4].Visible = false;
                 }

@@ -809,7 +809,7 @@ namespace ElnoTia
                 lbl_TriageDepartment.Visible = true;
                 dr = false;
             }
-            if (checkedList_DiagnosisImpression.SelectedIndex < 0)
+            if (checkedList_DiagnosisImpression.CheckedItems.Count == 0)
             {
                 lbl_DiagnosisImpression.Visible = true;
                 dr = false;
@@ -964,12 +964,12 @@ namespace ElnoTia
         }
 
         /// <summary>
-        /// This only hides the hint, and only when the list reports no selected items. It never
-        /// shows the hint; that is left to Method().
+        /// This only hides the hint, and only once an item is ticked. It never shows the hint;
+        /// that is left to Method().
         /// </summary>
         private void radioGroup_DiagnosisImpression_EditValueChanged(object sender, EventArgs e)
         {
-            if (checkedList_DiagnosisImpression.SelectedItems.Count == 0)
+            if (checkedList_DiagnosisImpression.CheckedItems.Count > 0)
                 lbl_DiagnosisImpression.Visible = false;
         }
     }

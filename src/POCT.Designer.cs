@@ -345,7 +345,7 @@ namespace ElnoTia
             // 
             this.txt_CTNT_Value.Location = new System.Drawing.Point(319, 28);
             this.txt_CTNT_Value.Name = "txt_CTNT_Value";
-            this.txt_CTNT_Value.Properties.Mask.EditMask = "[0-9]+(.[0-9]{1,3})?";
+            this.txt_CTNT_Value.Properties.Mask.EditMask = "[0-9]+(\\.[0-9]{1,3})?";
             this.txt_CTNT_Value.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txt_CTNT_Value.Size = new System.Drawing.Size(80, 20);
             this.txt_CTNT_Value.TabIndex = 68;

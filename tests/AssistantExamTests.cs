@@ -54,7 +54,7 @@ namespace ElnoTia.Tests
         }
 
         [Fact]
-        public void GluThatIsNotANumberIsCleared()
+        public void GluThatIsNotANumberIsClearedAndAPartNumberIsKept()
         {
             using (new Api())
             using (var page = Ui.Show(new Form_AssistantExaminationInfo("p1")))
@@ -62,6 +62,14 @@ namespace ElnoTia.Tests
                 var glu = Ui.Find<TextEdit>(page, "txt_GLU");
                 glu.Text = "5,6";
                 Assert.Equal("", glu.Text);
+                glu.Text = "1..2";
+                Assert.Equal("1..2", glu.Text);
+
+                // SPO2 takes a lone sign on the way and a decimal reading.
+                var spo2 = Ui.Find<TextEdit>(page, "txt_SPO2");
+                spo2.Text = "-";
+                spo2.Text = "94.5";
+                Assert.Equal(System.Drawing.Color.Red, spo2.ForeColor);
             }
         }
     }

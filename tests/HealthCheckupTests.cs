@@ -69,6 +69,12 @@ namespace ElnoTia.Tests
                 Assert.Equal(Color.Red, pulse.ForeColor);
                 pulse.Text = "100";
                 Assert.Equal(Color.Black, pulse.ForeColor);
+
+                // Text the pattern lets through that is no whole number keeps the colour it had.
+                foreach (string field in new[] { "txt_Pulse", "txt_SystolicPressure", "txt_DiastolicPressure", "txt_Breathing", "text_HeartRate" })
+                    foreach (string text in new[] { "-", "7.", "72.5", "99999999999" })
+                        Ui.Find<TextEdit>(page, field).Text = text;
+                Assert.Equal(Color.Black, pulse.ForeColor);
             }
         }
 

@@ -40,11 +40,15 @@ namespace ElnoTia.Tests
                     Texts(emr, "lbl_Attack_Time", "lbl_TimeText2", "lbl_TimeValue2", "lbl_TimeText5", "lbl_TimeValue5"));
                 Assert.True(Ui.Find<TablePanel>(emr, "tablePanel2").Columns[4].Visible);
 
+                var info = emr.PatientInfo;
                 Ui.Invoke(emr, "lbl_triageinfo_Click");
+                Assert.True(info.IsDisposed);
                 Ui.Invoke(emr.PatientTriage, "lbl_comeHospital1_Click");
                 Assert.Equal(new[] { "保存成功" }, Ui.Run(() => Ui.Invoke(emr, "btn_Save_Click")));
 
                 Assert.Equal("自行来院", Ui.Find<LabelControl>(emr, "lbl_comeHospital").Text);
+                Assert.Equal(new[] { "首次医疗接触时间", "2026-12-01 08:20" }, Texts(emr, "lbl_TimeText2", "lbl_TimeValue2"));
+                Assert.False(Ui.Find<TablePanel>(emr, "tablePanel2").Columns[4].Visible);
                 Assert.Equal("1", (string)api.Get("api/service/T_Service_EmergencyTriage/GetTriagePatientInfo?patientGuid=" + EcgPatient)["ComeHospital"]);
                 emr.Close();
                 Assert.Equal("1", grid.GetRowCellValue(0, "ComeHospital"));

@@ -85,9 +85,9 @@ namespace ElnoTia.Tests
                 var f = Ui.Show(new Form_PatientTriage(guid));
                 Ui.Invoke(f, "lbl_signArea1_Click");
                 Time(f, "time_Attack_Time").TimeValue = "2026-12-01 08:00";
-                string[] hints = { "lbl_signArea", "lbl_killp", "lbl_way", "lbl_Attack_Time", "lbl_FMCTime", "lbl_TriageDepartment" };
+                string[] hints = { "lbl_signArea", "lbl_killp", "lbl_way", "lbl_Attack_Time", "lbl_FMCTime", "lbl_TriageDepartment", "lbl_DiagnosisImpression" };
                 Assert.Equal("", Save(f));
-                Assert.Equal(new[] { false, true, true, false, true, true }, hints.Select(h => F<LabelControl>(f, h).Visible));
+                Assert.Equal(new[] { false, true, true, false, true, true, true }, hints.Select(h => F<LabelControl>(f, h).Visible));
                 Assert.Equal(JTokenType.Null, Stored(api, guid).Type);
                 f.Close();
             }

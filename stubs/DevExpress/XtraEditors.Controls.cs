@@ -43,6 +43,9 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() { return Description ?? Convert.ToString(Value); }
     }
 
+    public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
+    public class ItemCheckEventArgs : EventArgs { }
+
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem(object value = null, string description = null, CheckState checkState = CheckState.Unchecked, bool enabled = true)

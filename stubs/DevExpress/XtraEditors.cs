@@ -615,6 +615,7 @@ namespace DevExpress.XtraEditors
         public bool MultiColumn { get { return multiColumn; } set { multiColumn = value; PerformLayout(); } }
         public new BorderStyles BorderStyle { get { return border; } set { border = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
         public event EventHandler SelectedIndexChanged;
+        public event Controls.ItemCheckEventHandler ItemCheck;
 
         void Bind()
         {
@@ -661,6 +662,7 @@ namespace DevExpress.XtraEditors
             if (state == CheckState.Checked && CheckMode == CheckMode.Single)
                 for (int i = 0; i < boxes.Count; i++) if (i != index) SetState(i, CheckState.Unchecked);
             SetState(index, state);
+            if (ItemCheck != null) ItemCheck(this, new Controls.ItemCheckEventArgs());
         }
         void SetState(int i, CheckState state)
         {
@@ -681,6 +683,10 @@ namespace DevExpress.XtraEditors
         public List<object> SelectedItems
         {
             get { return selected < 0 ? new List<object>() : new List<object> { rows != null ? rows[selected] : Items[selected] }; }
+        }
+        public List<object> CheckedItems
+        {
+            get { return Enumerable.Range(0, ItemCount).Where(GetItemChecked).Select(i => rows != null ? rows[i] : (object)Items[i]).ToList(); }
         }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

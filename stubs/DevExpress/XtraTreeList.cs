@@ -170,10 +170,10 @@ namespace DevExpress.XtraTreeList.Nodes
         }
 
         // The column's position in the tree's Columns picks the value from the appended node data.
-        public string GetDisplayText(TreeListColumn column)
+        public string GetDisplayText(TreeListColumn column) { return GetDisplayText(TreeList.Columns.IndexOf(column)); }
+        public string GetDisplayText(int columnIndex)
         {
-            int i = TreeList.Columns.IndexOf(column);
-            return i >= 0 && i < data.Length ? Convert.ToString(data[i]) : "";
+            return columnIndex >= 0 && columnIndex < data.Length ? Convert.ToString(data[columnIndex]) : "";
         }
     }
 }
