@@ -680,10 +680,6 @@ namespace DevExpress.XtraEditors
                 if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
             }
         }
-        public List<object> SelectedItems
-        {
-            get { return selected < 0 ? new List<object>() : new List<object> { rows != null ? rows[selected] : Items[selected] }; }
-        }
         public List<object> CheckedItems
         {
             get { return Enumerable.Range(0, ItemCount).Where(GetItemChecked).Select(i => rows != null ? rows[i] : (object)Items[i]).ToList(); }
