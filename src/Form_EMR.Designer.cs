@@ -1,966 +1,890 @@
+using System;
+using System.Windows.Forms;
+using HL_FristAidPlatform_DTO;
+using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using DevExpress.XtraTreeList.Nodes;
+
 namespace ElnoTia
 {
-    partial class Form_EMR
+    /// <summary>
+    /// 电子病例
+    /// </summary>
+    public partial class Form_EMR : DevExpress.XtraEditors.XtraForm
     {
-        void InitializeComponentPart2()
+        #region 初始化布局
+        /// <summary>
+        /// Tree node parents are given by append position, e.g. 骨折 is node 7; inserting a node
+        /// shifts every later parent id.
+        /// </summary>
+        private void InitializeComponent()
         {
-            this.treeList1.AppendNode(new object[] {
-            "输液反应"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "食物中毒"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "药物中毒"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "农药中毒"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "酒精中毒"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "其他中毒"}, 112);
-            this.treeList1.AppendNode(new object[] {
-            "事故"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-            this.treeList1.AppendNode(new object[] {
-            "交通事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "工伤事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "火灾事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "爆炸事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "化学事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "生化事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "治安事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "凶杀事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "恐怖事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "中毒事故"}, 122);
-            this.treeList1.AppendNode(new object[] {
-            "高空坠落伤"}, 122); this.treeList1.AppendNode(new object[] { "事件" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-            this.treeList1.AppendNode(new object[] {
-            "台风"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "火灾"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "坍塌"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "海难"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "自缢"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "自杀"}, 134);
-            this.treeList1.AppendNode(new object[] {
-            "自残"}, 134); this.treeList1.AppendNode(new object[] {
-            "心脑血管疾病"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-            this.treeList1.AppendNode(new object[] {
-            "风湿性心脏病"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "胸痛查因"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心跳呼吸骤停"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "胸闷"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心脏骤停"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "过敏性休克"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心源性休克"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "失血性休克"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心悸"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "高血压"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心绞痛"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "主动脉夹层"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心肌梗塞"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "脑血管意外后遗症"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "脑血管意外"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "低血压"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "心源性猝死"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "非心源性猝死"}, 142);
-            this.treeList1.AppendNode(new object[] {
-            "其他心脑血管疾病"}, 142); this.treeList1.AppendNode(new object[] { "消化系统疾病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
+            this.memo_AbdomenInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.radioGroup_AbdomenType = new DevExpress.XtraEditors.RadioGroup();
+            this.memo_ChestInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.radioGroup_ChestType = new DevExpress.XtraEditors.RadioGroup();
+            this.memo_MaxillofacialInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.radioGroup_MaxillofacialType = new DevExpress.XtraEditors.RadioGroup();
+            this.memo_BrainInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.radioGroup_BrainType = new DevExpress.XtraEditors.RadioGroup();
+            this.treeList1 = new DevExpress.XtraTreeList.TreeList();
+            this.treeListColumn1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.memo_Other = new DevExpress.XtraEditors.MemoEdit();
+            this.memo_WayChange = new DevExpress.XtraEditors.MemoEdit();
+            this.checkedcmb_Measures = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.txt_SPO2 = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_DeathCertificate = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_Informant = new DevExpress.XtraEditors.TextEdit();
+            this.txt_GLU = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_FirstAidEffect = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_Illness = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_HealthCheckUpOther = new DevExpress.XtraEditors.TextEdit();
+            this.check_NeckRigidity = new DevExpress.XtraEditors.CheckEdit();
+            this.check_JugularFilling = new DevExpress.XtraEditors.CheckEdit();
+            this.check_CarotidPulsation = new DevExpress.XtraEditors.CheckEdit();
+            this.check_BreathStop = new DevExpress.XtraEditors.CheckEdit();
+            this.radio_AirwayOpen = new DevExpress.XtraEditors.RadioGroup();
+            this.check_IsBreathSoundsL = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_AirwayAbnormal = new DevExpress.XtraEditors.TextEdit();
+            this.check_IsBreathSoundsR = new DevExpress.XtraEditors.CheckEdit();
+            this.check_IsMoistRalesL = new DevExpress.XtraEditors.CheckEdit();
+            this.check_IsDryRalesL = new DevExpress.XtraEditors.CheckEdit();
+            this.check_IsMoistRalesR = new DevExpress.XtraEditors.CheckEdit();
+            this.ck_BreathingState = new DevExpress.XtraEditors.CheckedListBoxControl();
+            this.check_IsDryRalesR = new DevExpress.XtraEditors.CheckEdit();
+            this.cmb_BreathSoundsL = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_BreathSoundsR = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_Liver = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_MRSOther = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_MRSLT = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_MRSLD = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_MRSRT = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_MRSRD = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.check_IsEdema = new DevExpress.XtraEditors.CheckEdit();
+            this.cmb_MRC = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.check_IsBackPain = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_PainOther = new DevExpress.XtraEditors.TextEdit();
+            this.check_IsWaistPian = new DevExpress.XtraEditors.CheckEdit();
+            this.cmb_Spleen = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_BowelSound = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_Waist = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.radio_ChestAbnormal = new DevExpress.XtraEditors.RadioGroup();
+            this.txt_ChestAbnormalInfo = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_ReflexR = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmb_ReflexL = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.txt_PupilL = new DevExpress.XtraEditors.TextEdit();
+            this.txt_PupilR = new DevExpress.XtraEditors.TextEdit();
+            this.txt_HeadAbnormalInfo = new DevExpress.XtraEditors.TextEdit();
+            this.radio_HeadAbnormal = new DevExpress.XtraEditors.RadioGroup();
+            this.txt_SkinOther = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_SkinColor = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_HeartRate = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_Sonscious = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_Temperature = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Breathing = new DevExpress.XtraEditors.TextEdit();
+            this.txt_DiastolicPressure = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Pulse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SystolicPressure = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEdit7 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit8 = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_Attack_Address = new DevExpress.XtraEditors.TextEdit();
+            this.dateEdit_Attack_Time = new HL_FristAidPlatform_Public.TimeControl();
+            this.lookUpEdit_Pathogeny = new DevExpress.XtraEditors.LookUpEdit();
+            this.txt_Address = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_Name = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.radioGroup_Gender = new DevExpress.XtraEditors.RadioGroup();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.dateEdit_Birthday = new HL_FristAidPlatform_Public.TimeControl();
+            this.txt_Phone = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Age = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpEdit_Profession = new DevExpress.XtraEditors.LookUpEdit();
+            this.lookUpEdit_Nation = new DevExpress.XtraEditors.LookUpEdit();
+            this.txt_IdentityCard = new DevExpress.XtraEditors.TextEdit();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.panel_FuZhu = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel18 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl19 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl35 = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel20 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl100 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl105 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl34 = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel19 = new DevExpress.Utils.Layout.TablePanel();
+            this.time_CDateTime = new HL_FristAidPlatform_Public.TimeControl();
+            this.labelControl104 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl103 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl39 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
+            this.pictureEdit4 = new DevExpress.XtraEditors.PictureEdit();
+            this.panel_ZhuanKe = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel17 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl94 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_limbInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl102 = new DevExpress.XtraEditors.LabelControl();
+            this.radioGroup_limbType = new DevExpress.XtraEditors.RadioGroup();
+            this.labelControl101 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_SpineInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl97 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl99 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl89 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_BackInjury = new DevExpress.XtraEditors.MemoEdit();
+            this.radioGroup_SpineType = new DevExpress.XtraEditors.RadioGroup();
+            this.labelControl98 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl96 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl95 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl91 = new DevExpress.XtraEditors.LabelControl();
+            this.radioGroup_BackType = new DevExpress.XtraEditors.RadioGroup();
+            this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
+            this.panel_HealthCheck = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel16 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl33 = new DevExpress.XtraEditors.PanelControl();
+            this.radioGroup_Babinskisign = new DevExpress.XtraEditors.RadioGroup();
+            this.labelControl60 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl32 = new DevExpress.XtraEditors.PanelControl();
+            this.radioGroup_NervousPosition = new DevExpress.XtraEditors.RadioGroup();
+            this.labelControl88 = new DevExpress.XtraEditors.LabelControl();
+            this.cmb_PhysiologicalReflex = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl90 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl92 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl93 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl31 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl87 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel15 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl30 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl86 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl20 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl85 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel14 = new DevExpress.Utils.Layout.TablePanel();
+            this.comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl84 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl83 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel_HuXi = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl82 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl81 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl80 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl29 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl28 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl79 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl78 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl26 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl73 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl74 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl76 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl77 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel13 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl72 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl75 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl18 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl71 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel12 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl70 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl69 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel11 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl68 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl61 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl27 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl62 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl63 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl64 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl65 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl66 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl67 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl59 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel8 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl46 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl12 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl22 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl45 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit4 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit6 = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl53 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel10 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl25 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl54 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl55 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl56 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl57 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl58 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl14 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel9 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl51 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl52 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl50 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel7 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel6 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel5 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.pictureEdit3 = new DevExpress.XtraEditors.PictureEdit();
+            this.panel_Info = new DevExpress.XtraEditors.PanelControl();
+            this.panel_infoContent = new DevExpress.XtraEditors.PanelControl();
+            this.tablePanel4 = new DevExpress.Utils.Layout.TablePanel();
+            this.memo_DiseaseRecord = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_AllergicHistoryInfo = new DevExpress.XtraEditors.MemoEdit();
+            this.panelControl24 = new DevExpress.XtraEditors.PanelControl();
+            this.ck_IllnessLevel = new DevExpress.XtraEditors.CheckedListBoxControl();
+            this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_AllergyHistory = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.ck_WhereAbouts = new DevExpress.XtraEditors.CheckedListBoxControl();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_ChiefComplaint = new DevExpress.XtraEditors.MemoEdit();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.memo_MedicalHistory = new DevExpress.XtraEditors.MemoEdit();
+            this.tablePanel3 = new DevExpress.Utils.Layout.TablePanel();
+            this.panelControl23 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl44 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl47 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl48 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl49 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel2 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
+            this.tablePanel1 = new DevExpress.Utils.Layout.TablePanel();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl42 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
+            this.panel_infoTitle = new DevExpress.XtraEditors.PanelControl();
+            this.pictureEdit2 = new DevExpress.XtraEditors.PictureEdit();
 
-            this.treeList1.AppendNode(new object[] {
-            "胃溃疡"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "腹痛"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "十二指肠溃疡"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "阑尾炎"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "腹股沟疝"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "急性肠胃炎"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "肠梗阻"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "腹膜炎"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "肝硬化"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "胆囊炎"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "胰腺炎"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "呕血"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "呕吐"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "消化道出血"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "肠套叠"}, 162);
-            this.treeList1.AppendNode(new object[] {
-            "其他消化系统疾病"}, 162); this.treeList1.AppendNode(new object[] { "呼吸系统疾病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
+            ((System.ComponentModel.ISupportInitialize)(this.memo_AbdomenInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_AbdomenType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_ChestInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_ChestType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_MaxillofacialInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_MaxillofacialType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_BrainInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_BrainType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_Other.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_WayChange.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkedcmb_Measures.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SPO2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_DeathCertificate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Informant.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GLU.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_FirstAidEffect.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_Illness.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_HealthCheckUpOther.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_NeckRigidity.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_JugularFilling.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_CarotidPulsation.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_BreathStop.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radio_AirwayOpen.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsBreathSoundsL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AirwayAbnormal.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsBreathSoundsR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsMoistRalesL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsDryRalesL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsMoistRalesR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ck_BreathingState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsDryRalesR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_BreathSoundsL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_BreathSoundsR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_Liver.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MRSOther.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_MRSLT.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_MRSLD.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_MRSRT.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_MRSRD.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsEdema.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_MRC.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsBackPain.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PainOther.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_IsWaistPian.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_Spleen.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_BowelSound.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_Waist.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radio_ChestAbnormal.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ChestAbnormalInfo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_ReflexR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_ReflexL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PupilL.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PupilR.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_HeadAbnormalInfo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radio_HeadAbnormal.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SkinOther.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_SkinColor.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_HeartRate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_Sonscious.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Temperature.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Breathing.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_DiastolicPressure.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Pulse.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SystolicPressure.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEdit8.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Attack_Address.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Pathogeny.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Address.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Name.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_Gender.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Phone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Age.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Profession.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Nation.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_IdentityCard.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_FuZhu)).BeginInit();
+            this.panel_FuZhu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel18)).BeginInit();
+            this.tablePanel18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl19)).BeginInit();
+            this.panelControl19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl35)).BeginInit();
+            this.panelControl35.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel20)).BeginInit();
+            this.tablePanel20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl34)).BeginInit();
+            this.panelControl34.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel19)).BeginInit();
+            this.tablePanel19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_ZhuanKe)).BeginInit();
+            this.panel_ZhuanKe.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel17)).BeginInit();
+            this.tablePanel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_limbInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_limbType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_SpineInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_BackInjury.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_SpineType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_BackType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_HealthCheck)).BeginInit();
+            this.panel_HealthCheck.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel16)).BeginInit();
+            this.tablePanel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl33)).BeginInit();
+            this.panelControl33.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_Babinskisign.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl32)).BeginInit();
+            this.panelControl32.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radioGroup_NervousPosition.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_PhysiologicalReflex.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl31)).BeginInit();
+            this.panelControl31.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel15)).BeginInit();
+            this.tablePanel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl30)).BeginInit();
+            this.panelControl30.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl20)).BeginInit();
+            this.panelControl20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel14)).BeginInit();
+            this.tablePanel14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl10)).BeginInit();
+            this.panelControl10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel_HuXi)).BeginInit();
+            this.tablePanel_HuXi.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl29)).BeginInit();
+            this.panelControl29.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl28)).BeginInit();
+            this.panelControl28.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel13)).BeginInit();
+            this.tablePanel13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl18)).BeginInit();
+            this.panelControl18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel12)).BeginInit();
+            this.tablePanel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl17)).BeginInit();
+            this.panelControl17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel11)).BeginInit();
+            this.tablePanel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl27)).BeginInit();
+            this.panelControl27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl16)).BeginInit();
+            this.panelControl16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl15)).BeginInit();
+            this.panelControl15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel8)).BeginInit();
+            this.tablePanel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl12)).BeginInit();
+            this.panelControl12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl22)).BeginInit();
+            this.panelControl22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEdit6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            this.panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel10)).BeginInit();
+            this.tablePanel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl25)).BeginInit();
+            this.panelControl25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl14)).BeginInit();
+            this.panelControl14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel9)).BeginInit();
+            this.tablePanel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl13)).BeginInit();
+            this.panelControl13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel7)).BeginInit();
+            this.tablePanel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl11)).BeginInit();
+            this.panelControl11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel6)).BeginInit();
+            this.tablePanel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            this.panelControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel5)).BeginInit();
+            this.tablePanel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            this.panelControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_Info)).BeginInit();
+            this.panel_Info.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_infoContent)).BeginInit();
+            this.panel_infoContent.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel4)).BeginInit();
+            this.tablePanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_DiseaseRecord.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_AllergicHistoryInfo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl24)).BeginInit();
+            this.panelControl24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ck_IllnessLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_AllergyHistory.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ck_WhereAbouts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ChiefComplaint.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.memo_MedicalHistory.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel3)).BeginInit();
+            this.tablePanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl23)).BeginInit();
+            this.panelControl23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel2)).BeginInit();
+            this.tablePanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tablePanel1)).BeginInit();
+            this.tablePanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panel_infoTitle)).BeginInit();
+            this.panel_infoTitle.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).BeginInit();
+            this.SuspendLayout();
 
-            this.treeList1.AppendNode(new object[] {
-            "上呼吸道感染"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "寒颤"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "发热"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "呼吸困难"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "咯血"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "急性化脓性扁桃体炎"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "支气管炎"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "肺部感染"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "喉头水肿"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "肺气肿"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "哮喘"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "支气管扩张"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "肺水肿"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "气胸"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "呼吸衰竭"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "异物卡喉"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "呼吸道梗阻"}, 179);
-            this.treeList1.AppendNode(new object[] {
-            "其他呼吸系统疾病"}, 179); this.treeList1.AppendNode(new object[] { "神经系统疾病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
+            // 
+            // memo_AbdomenInjury
+            // 
+            this.tablePanel17.SetColumn(this.memo_AbdomenInjury, 2);
+            this.memo_AbdomenInjury.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memo_AbdomenInjury.Location = new System.Drawing.Point(884, 204);
+            this.memo_AbdomenInjury.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.memo_AbdomenInjury.Name = "memo_AbdomenInjury";
+            this.tablePanel17.SetRow(this.memo_AbdomenInjury, 4);
+            this.memo_AbdomenInjury.Size = new System.Drawing.Size(435, 42);
+            this.memo_AbdomenInjury.TabIndex = 220;
 
-            this.treeList1.AppendNode(new object[] {
-            "脑膜炎"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "晕厥"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "昏迷"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "肢体运动障碍"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "抽搐"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "失语"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "眩晕症"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "老年痴呆症"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "帕金森病"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "癫痫"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "偏瘫"}, 198);
-            this.treeList1.AppendNode(new object[] {
-            "其他神经系统疾病"}, 198); this.treeList1.AppendNode(new object[] { "产科" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
+            // 
+            // radioGroup_AbdomenType
+            // 
+            this.tablePanel17.SetColumn(this.radioGroup_AbdomenType, 1);
+            this.radioGroup_AbdomenType.Location = new System.Drawing.Point(444, 211);
+            this.radioGroup_AbdomenType.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.radioGroup_AbdomenType.Name = "radioGroup_AbdomenType";
+            this.radioGroup_AbdomenType.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.radioGroup_AbdomenType.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioGroup_AbdomenType.Properties.Appearance.Options.UseBackColor = true;
+            this.radioGroup_AbdomenType.Properties.Appearance.Options.UseFont = true;
+            this.radioGroup_AbdomenType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.radioGroup_AbdomenType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                                                                                                                           new DevExpress.XtraEditors.Controls.RadioGroupItem(0L, "开放性"),
+                                                                                                                           new DevExpress.XtraEditors.Controls.RadioGroupItem(1L, "闭合性"),
+                                                                                                                           new DevExpress.XtraEditors.Controls.RadioGroupItem(2L, "烧伤")});
+            this.tablePanel17.SetRow(this.radioGroup_AbdomenType, 4);
+            this.radioGroup_AbdomenType.Size = new System.Drawing.Size(435, 27);
+            this.radioGroup_AbdomenType.TabIndex = 218;
 
-            this.treeList1.AppendNode(new object[] {
-            "宫外孕"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "自然流产"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "流产后出血"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "妊高症"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "先兆子痛"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "先兆流产"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "胎膜早破"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "前置胎盘"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "胎盘早剥"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "早产"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "产后出血"}, 211);
-            this.treeList1.AppendNode(new object[] {
-            "子宫破裂"}, 211); this.treeList1.AppendNode(new object[] { "眼疾病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-
-            this.treeList1.AppendNode(new object[] {
-            "眼疾患"}, 224);
-            this.treeList1.AppendNode(new object[] {
-            "白内障"}, 224);
-            this.treeList1.AppendNode(new object[] {
-            "青光眼"}, 224);
-            this.treeList1.AppendNode(new object[] {
-            "其他眼疾病"}, 224); this.treeList1.AppendNode(new object[] { "精神和行为障碍" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-
-            this.treeList1.AppendNode(new object[] {
-            "精神异常"}, 229);
-            this.treeList1.AppendNode(new object[] {
-            "癔症"}, 229);
-            this.treeList1.AppendNode(new object[] {
-            "神经衰弱"}, 229);
-            this.treeList1.AppendNode(new object[] {
-            "其他精神和行为障碍"}, 229); this.treeList1.AppendNode(new object[] { "内分泌疾病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-
-            this.treeList1.AppendNode(new object[] {
-            "甲亢"}, 234);
-            this.treeList1.AppendNode(new object[] {
-            "甲亢危象"}, 234);
-            this.treeList1.AppendNode(new object[] {
-            "糖尿病"}, 234);
-            this.treeList1.AppendNode(new object[] {
-            "酮症酸中毒"}, 234);
-            this.treeList1.AppendNode(new object[] {
-            "其他内分泌疾病"}, 234); this.treeList1.AppendNode(new object[] { "血液病" }, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Check);
-
-            this.treeList1.AppendNode(new object[] {
-            "贫血"}, 240);
-            this.treeList1.AppendNode(new object[] {
-            "其他血液病"}, 240);
-            this.treeList1.EndUnboundLoad();
+            // 
+            // memo_ChestInjury
+            // 
+            this.tablePanel17.SetColumn(this.memo_ChestInjury, 2);
+            this.memo_ChestInjury.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memo_ChestInjury.Location = new System.Drawing.Point(884, 154);
+            this.memo_ChestInjury.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.memo_ChestInjury.Name = "memo_ChestInjury";
+            this.tablePanel17.SetRow(this.memo_ChestInjury, 3);
+            this.memo_ChestInjury.Size = new System.Drawing.Size(435, 42);
+            this.memo_ChestInjury.TabIndex = 216;
+            this.memo_ChestInjury.EditValueChanged += new System.EventHandler(this.memo_ChestInjury_EditValueChanged);
+            // 
+            // radioGroup_ChestType
+            // 
+            this.tablePanel17.SetColumn(this.radioGroup_ChestType, 1);
+            this.radioGroup_ChestType.Location = new System.Drawing.Point(444, 161);
+            this.radioGroup_ChestType.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.radioGroup_ChestType.Name = "radioGroup_ChestType";
+            this.radioGroup_ChestType.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.radioGroup_ChestType.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioGroup_ChestType.Properties.Appearance.Options.UseBackColor = true;
+            this.radioGroup_ChestType.Properties.Appearance.Options.UseFont = true;
+            this.radioGroup_ChestType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.radioGroup_ChestType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(0L, "开放性"),
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(1L, "闭合性"),
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(2L, "烧伤")});
+            this.tablePanel17.SetRow(this.radioGroup_ChestType, 3);
+            this.radioGroup_ChestType.Size = new System.Drawing.Size(435, 27);
+            this.radioGroup_ChestType.TabIndex = 214;
+            // 
+            // memo_MaxillofacialInjury
+            // 
+            this.tablePanel17.SetColumn(this.memo_MaxillofacialInjury, 2);
+            this.memo_MaxillofacialInjury.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memo_MaxillofacialInjury.Location = new System.Drawing.Point(884, 104);
+            this.memo_MaxillofacialInjury.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.memo_MaxillofacialInjury.Name = "memo_MaxillofacialInjury";
+            this.tablePanel17.SetRow(this.memo_MaxillofacialInjury, 2);
+            this.memo_MaxillofacialInjury.Size = new System.Drawing.Size(435, 42);
+            this.memo_MaxillofacialInjury.TabIndex = 212;
+            this.memo_MaxillofacialInjury.EditValueChanged += new System.EventHandler(this.memo_MaxillofacialInjury_EditValueChanged);
+            // 
+            // radioGroup_MaxillofacialType
+            // 
+            this.tablePanel17.SetColumn(this.radioGroup_MaxillofacialType, 1);
+            this.radioGroup_MaxillofacialType.Location = new System.Drawing.Point(444, 111);
+            this.radioGroup_MaxillofacialType.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.radioGroup_MaxillofacialType.Name = "radioGroup_MaxillofacialType";
+            this.radioGroup_MaxillofacialType.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.radioGroup_MaxillofacialType.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioGroup_MaxillofacialType.Properties.Appearance.Options.UseBackColor = true;
+            this.radioGroup_MaxillofacialType.Properties.Appearance.Options.UseFont = true;
+            this.radioGroup_MaxillofacialType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.radioGroup_MaxillofacialType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                                                                                                                                new DevExpress.XtraEditors.Controls.RadioGroupItem(0L, "开放性"),
+                                                                                                                                new DevExpress.XtraEditors.Controls.RadioGroupItem(1L, "闭合性"),
+                                                                                                                                new DevExpress.XtraEditors.Controls.RadioGroupItem(2L, "烧伤")});
+            this.tablePanel17.SetRow(this.radioGroup_MaxillofacialType, 2);
+            this.radioGroup_MaxillofacialType.Size = new System.Drawing.Size(435, 27);
+            this.radioGroup_MaxillofacialType.TabIndex = 210;
+            // 
+            // memo_BrainInjury
+            // 
+            this.tablePanel17.SetColumn(this.memo_BrainInjury, 2);
+            this.memo_BrainInjury.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memo_BrainInjury.Location = new System.Drawing.Point(884, 54);
+            this.memo_BrainInjury.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.memo_BrainInjury.Name = "memo_BrainInjury";
+            this.tablePanel17.SetRow(this.memo_BrainInjury, 1);
+            this.memo_BrainInjury.Size = new System.Drawing.Size(435, 42);
+            this.memo_BrainInjury.TabIndex = 208;
+            this.memo_BrainInjury.EditValueChanged += new System.EventHandler(this.memo_BrainInjury_EditValueChanged);
+            // 
+            // radioGroup_BrainType
+            // 
+            this.tablePanel17.SetColumn(this.radioGroup_BrainType, 1);
+            this.radioGroup_BrainType.Location = new System.Drawing.Point(444, 61);
+            this.radioGroup_BrainType.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.radioGroup_BrainType.Name = "radioGroup_BrainType";
+            this.radioGroup_BrainType.Properties.Appearance.BackColor = System.Drawing.Color.White;
+            this.radioGroup_BrainType.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioGroup_BrainType.Properties.Appearance.Options.UseBackColor = true;
+            this.radioGroup_BrainType.Properties.Appearance.Options.UseFont = true;
+            this.radioGroup_BrainType.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.radioGroup_BrainType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(0L, "开放性"),
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(1L, "闭合性"),
+                                                                                                                          new DevExpress.XtraEditors.Controls.RadioGroupItem(2L, "烧伤")});
+            this.tablePanel17.SetRow(this.radioGroup_BrainType, 1);
+            this.radioGroup_BrainType.Size = new System.Drawing.Size(435, 27);
+            this.radioGroup_BrainType.TabIndex = 207;
             // 
             // treeList1
             // 
-            this.treeList1.OptionsBehavior.Editable = false;
-            this.treeList1.Size = new System.Drawing.Size(656, 249);
-            this.treeList1.TabIndex = 296;
-            this.treeList1.TreeLevelWidth = 21;
-            this.treeList1.AfterCheckNode += new DevExpress.XtraTreeList.NodeEventHandler(this.treeList1_AfterCheckNode);
-            // 
-            // treeListColumn1
-            // 
-            this.treeListColumn1.Caption = "诊断信息";
-            this.treeListColumn1.FieldName = "treeListColumn1";
-            this.treeListColumn1.MinWidth = 23;
-            this.treeListColumn1.Name = "treeListColumn1";
-            this.treeListColumn1.ShowButtonMode = DevExpress.XtraTreeList.ShowButtonModeEnum.ShowAlways;
-            this.treeListColumn1.Visible = true;
-            this.treeListColumn1.VisibleIndex = 0;
-            this.treeListColumn1.Width = 86;
-            //
-            // memo_Other
-            //
-            this.tablePanel20.SetColumn(this.memo_Other, 1);
-            this.memo_Other.Location = new System.Drawing.Point(112, 57);
-            this.memo_Other.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.memo_Other.Name = "memo_Other";
-            this.tablePanel20.SetRow(this.memo_Other, 1);
-            this.memo_Other.Size = new System.Drawing.Size(541, 44);
-            this.memo_Other.TabIndex = 296;
-            //
-            // memo_WayChange
-            //
-            this.tablePanel20.SetColumn(this.memo_WayChange, 1);
-            this.memo_WayChange.Location = new System.Drawing.Point(112, 4);
-            this.memo_WayChange.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.memo_WayChange.Name = "memo_WayChange";
-            this.tablePanel20.SetRow(this.memo_WayChange, 0);
-            this.memo_WayChange.Size = new System.Drawing.Size(541, 45);
-            this.memo_WayChange.TabIndex = 298;
-            // 
-            // checkedcmb_Measures
-            // 
-            this.tablePanel19.SetColumn(this.checkedcmb_Measures, 3);
-            this.checkedcmb_Measures.EditValue = "";
-            this.checkedcmb_Measures.Location = new System.Drawing.Point(440, 49);
-            this.checkedcmb_Measures.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.checkedcmb_Measures.Name = "checkedcmb_Measures";
-            this.checkedcmb_Measures.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.checkedcmb_Measures.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] {
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "特级护理"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "一级护理"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "二级护理"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "心肺复苏"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "插管"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "给氧"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "吸痰"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "除颤"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "包扎固定"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "导尿"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "呼吸机"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "复苏气囊"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "输液"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "用药-口服药"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "气胸穿刺"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "心电监测"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "心电图"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "POCT"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "建立静脉通道"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "SPO2"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "止血"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "上颈托"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "人工辅助通气"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "脊柱板固定"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "物理降温"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "助产接生"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "其他急救措施")});
-            this.tablePanel19.SetRow(this.checkedcmb_Measures, 1);
-            this.checkedcmb_Measures.Size = new System.Drawing.Size(213, 24);
-            this.checkedcmb_Measures.TabIndex = 294;
-            // 
-            // txt_SPO2
-            // 
-            this.tablePanel19.SetColumn(this.txt_SPO2, 3);
-            this.txt_SPO2.Location = new System.Drawing.Point(440, 8);
-            this.txt_SPO2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_SPO2.Name = "txt_SPO2";
-            this.tablePanel19.SetRow(this.txt_SPO2, 0);
-            this.txt_SPO2.Size = new System.Drawing.Size(213, 24);
-            this.txt_SPO2.TabIndex = 276;
-            // 
-            // cmb_DeathCertificate
-            // 
-            this.tablePanel19.SetColumn(this.cmb_DeathCertificate, 1);
-            this.cmb_DeathCertificate.EditValue = "";
-            this.cmb_DeathCertificate.Location = new System.Drawing.Point(112, 130);
-            this.cmb_DeathCertificate.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_DeathCertificate.Name = "cmb_DeathCertificate";
-            this.cmb_DeathCertificate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_DeathCertificate.Properties.Items.AddRange(new object[] {
-            "开具",
-            "未开具"});
-            this.tablePanel19.SetRow(this.cmb_DeathCertificate, 3);
-            this.cmb_DeathCertificate.Size = new System.Drawing.Size(213, 24);
-            this.cmb_DeathCertificate.TabIndex = 293;
-            // 
-            // txt_Informant
-            // 
-            this.tablePanel19.SetColumn(this.txt_Informant, 3);
-            this.txt_Informant.Enabled = false;
-            this.txt_Informant.Location = new System.Drawing.Point(440, 90);
-            this.txt_Informant.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_Informant.Name = "txt_Informant";
-            this.tablePanel19.SetRow(this.txt_Informant, 2);
-            this.txt_Informant.Size = new System.Drawing.Size(213, 24);
-            this.txt_Informant.TabIndex = 287;
-            // 
-            // txt_GLU
-            // 
-            this.tablePanel19.SetColumn(this.txt_GLU, 1);
-            this.txt_GLU.Location = new System.Drawing.Point(112, 8);
-            this.txt_GLU.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_GLU.Name = "txt_GLU";
-            this.tablePanel19.SetRow(this.txt_GLU, 0);
-            this.txt_GLU.Size = new System.Drawing.Size(213, 24);
-            this.txt_GLU.TabIndex = 273;
-            // 
-            // cmb_FirstAidEffect
-            // 
-            this.tablePanel19.SetColumn(this.cmb_FirstAidEffect, 1);
-            this.cmb_FirstAidEffect.EditValue = "";
-            this.cmb_FirstAidEffect.Location = new System.Drawing.Point(112, 90);
-            this.cmb_FirstAidEffect.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_FirstAidEffect.Name = "cmb_FirstAidEffect";
-            this.cmb_FirstAidEffect.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_FirstAidEffect.Properties.Items.AddRange(new object[] {
-            "有效",
-            "无变化",
-            "加重"});
-            this.tablePanel19.SetRow(this.cmb_FirstAidEffect, 2);
-            this.cmb_FirstAidEffect.Size = new System.Drawing.Size(213, 24);
-            this.cmb_FirstAidEffect.TabIndex = 291;
-            // 
-            // cmb_Illness
-            // 
-            this.tablePanel19.SetColumn(this.cmb_Illness, 1);
-            this.cmb_Illness.EditValue = "";
-            this.cmb_Illness.Location = new System.Drawing.Point(112, 49);
-            this.cmb_Illness.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_Illness.Name = "cmb_Illness";
-            this.cmb_Illness.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_Illness.Properties.Items.AddRange(new object[] {
-            "一般",
-            "中等",
-            "严重"});
-            this.tablePanel19.SetRow(this.cmb_Illness, 1);
-            this.cmb_Illness.Size = new System.Drawing.Size(213, 24);
-            this.cmb_Illness.TabIndex = 290;
-            // 
-            // txt_HealthCheckUpOther
-            // 
-            this.tablePanel16.SetColumn(this.txt_HealthCheckUpOther, 7);
-            this.txt_HealthCheckUpOther.Location = new System.Drawing.Point(1109, 10);
-            this.txt_HealthCheckUpOther.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_HealthCheckUpOther.Name = "txt_HealthCheckUpOther";
-            this.tablePanel16.SetRow(this.txt_HealthCheckUpOther, 0);
-            this.txt_HealthCheckUpOther.Size = new System.Drawing.Size(210, 24);
-            this.txt_HealthCheckUpOther.TabIndex = 440;
-            // 
-            // check_NeckRigidity
-            // 
-            this.check_NeckRigidity.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_NeckRigidity.Location = new System.Drawing.Point(278, 0);
-            this.check_NeckRigidity.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_NeckRigidity.Name = "check_NeckRigidity";
-            this.check_NeckRigidity.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_NeckRigidity.Properties.Appearance.Options.UseFont = true;
-            this.check_NeckRigidity.Properties.Caption = "颈抵抗";
-            this.check_NeckRigidity.Size = new System.Drawing.Size(114, 33);
-            this.check_NeckRigidity.TabIndex = 419;
-            // 
-            // check_JugularFilling
-            // 
-            this.check_JugularFilling.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_JugularFilling.Location = new System.Drawing.Point(0, 0);
-            this.check_JugularFilling.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_JugularFilling.Name = "check_JugularFilling";
-            this.check_JugularFilling.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_JugularFilling.Properties.Appearance.Options.UseFont = true;
-            this.check_JugularFilling.Properties.Caption = "颈静脉怒张";
-            this.check_JugularFilling.Size = new System.Drawing.Size(139, 33);
-            this.check_JugularFilling.TabIndex = 420;
-            // 
-            // check_CarotidPulsation
-            // 
-            this.check_CarotidPulsation.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_CarotidPulsation.Location = new System.Drawing.Point(139, 0);
-            this.check_CarotidPulsation.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_CarotidPulsation.Name = "check_CarotidPulsation";
-            this.check_CarotidPulsation.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_CarotidPulsation.Properties.Appearance.Options.UseFont = true;
-            this.check_CarotidPulsation.Properties.Caption = "颈动脉搏动";
-            this.check_CarotidPulsation.Size = new System.Drawing.Size(139, 33);
-            this.check_CarotidPulsation.TabIndex = 421;
-            // 
-            // check_BreathStop
-            // 
-            this.tablePanel13.SetColumn(this.check_BreathStop, 1);
-            this.check_BreathStop.Location = new System.Drawing.Point(118, 4);
-            this.check_BreathStop.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_BreathStop.Name = "check_BreathStop";
-            this.check_BreathStop.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_BreathStop.Properties.Appearance.Options.UseFont = true;
-            this.check_BreathStop.Properties.Caption = "呼吸停止";
-            this.tablePanel13.SetRow(this.check_BreathStop, 0);
-            this.check_BreathStop.Size = new System.Drawing.Size(1201, 27);
-            this.check_BreathStop.TabIndex = 423;
-            this.check_BreathStop.CheckedChanged += new System.EventHandler(this.check_BreathStop_CheckedChanged);
-            // 
-            // radio_AirwayOpen
-            // 
-            this.tablePanel_HuXi.SetColumn(this.radio_AirwayOpen, 1);
-            this.radio_AirwayOpen.Location = new System.Drawing.Point(118, 5);
-            this.radio_AirwayOpen.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.radio_AirwayOpen.Name = "radio_AirwayOpen";
-            this.radio_AirwayOpen.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.radio_AirwayOpen.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "否"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "是")});
-            this.tablePanel_HuXi.SetRow(this.radio_AirwayOpen, 0);
-            this.radio_AirwayOpen.Size = new System.Drawing.Size(210, 28);
-            this.radio_AirwayOpen.TabIndex = 455;
-            // 
-            // check_IsBreathSoundsL
-            // 
-            this.tablePanel_HuXi.SetColumn(this.check_IsBreathSoundsL, 1);
-            this.check_IsBreathSoundsL.Location = new System.Drawing.Point(118, 45);
-            this.check_IsBreathSoundsL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsBreathSoundsL.Name = "check_IsBreathSoundsL";
-            this.check_IsBreathSoundsL.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsBreathSoundsL.Properties.Appearance.Options.UseFont = true;
-            this.check_IsBreathSoundsL.Properties.Caption = "左肺 呼吸音";
-            this.tablePanel_HuXi.SetRow(this.check_IsBreathSoundsL, 1);
-            this.check_IsBreathSoundsL.Size = new System.Drawing.Size(210, 27);
-            this.check_IsBreathSoundsL.TabIndex = 424;
-            // 
-            // txt_AirwayAbnormal
-            // 
-            this.tablePanel_HuXi.SetColumn(this.txt_AirwayAbnormal, 3);
-            this.txt_AirwayAbnormal.Location = new System.Drawing.Point(448, 7);
-            this.txt_AirwayAbnormal.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_AirwayAbnormal.Name = "txt_AirwayAbnormal";
-            this.tablePanel_HuXi.SetRow(this.txt_AirwayAbnormal, 0);
-            this.txt_AirwayAbnormal.Size = new System.Drawing.Size(210, 24);
-            this.txt_AirwayAbnormal.TabIndex = 454;
-            // 
-            // check_IsBreathSoundsR
-            // 
-            this.tablePanel_HuXi.SetColumn(this.check_IsBreathSoundsR, 1);
-            this.check_IsBreathSoundsR.Location = new System.Drawing.Point(118, 83);
-            this.check_IsBreathSoundsR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsBreathSoundsR.Name = "check_IsBreathSoundsR";
-            this.check_IsBreathSoundsR.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsBreathSoundsR.Properties.Appearance.Options.UseFont = true;
-            this.check_IsBreathSoundsR.Properties.Caption = "右肺 呼吸音";
-            this.tablePanel_HuXi.SetRow(this.check_IsBreathSoundsR, 2);
-            this.check_IsBreathSoundsR.Size = new System.Drawing.Size(210, 27);
-            this.check_IsBreathSoundsR.TabIndex = 425;
-            // 
-            // check_IsMoistRalesL
-            // 
-            this.check_IsMoistRalesL.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsMoistRalesL.Location = new System.Drawing.Point(96, 0);
-            this.check_IsMoistRalesL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsMoistRalesL.Name = "check_IsMoistRalesL";
-            this.check_IsMoistRalesL.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsMoistRalesL.Properties.Appearance.Options.UseFont = true;
-            this.check_IsMoistRalesL.Properties.Caption = "湿罗音";
-            this.check_IsMoistRalesL.Size = new System.Drawing.Size(98, 31);
-            this.check_IsMoistRalesL.TabIndex = 426;
-            // 
-            // check_IsDryRalesL
-            // 
-            this.check_IsDryRalesL.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsDryRalesL.Location = new System.Drawing.Point(0, 0);
-            this.check_IsDryRalesL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsDryRalesL.Name = "check_IsDryRalesL";
-            this.check_IsDryRalesL.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsDryRalesL.Properties.Appearance.Options.UseFont = true;
-            this.check_IsDryRalesL.Properties.Caption = "干罗音";
-            this.check_IsDryRalesL.Size = new System.Drawing.Size(96, 31);
-            this.check_IsDryRalesL.TabIndex = 427;
-            // 
-            // check_IsMoistRalesR
-            // 
-            this.check_IsMoistRalesR.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsMoistRalesR.Location = new System.Drawing.Point(96, 0);
-            this.check_IsMoistRalesR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsMoistRalesR.Name = "check_IsMoistRalesR";
-            this.check_IsMoistRalesR.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsMoistRalesR.Properties.Appearance.Options.UseFont = true;
-            this.check_IsMoistRalesR.Properties.Caption = "湿罗音";
-            this.check_IsMoistRalesR.Size = new System.Drawing.Size(83, 30);
-            this.check_IsMoistRalesR.TabIndex = 428;
-            // 
-            // ck_BreathingState
-            // 
-            this.ck_BreathingState.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.ck_BreathingState.CheckMode = DevExpress.XtraEditors.CheckMode.Single;
-            this.ck_BreathingState.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
-            this.tablePanel13.SetColumn(this.ck_BreathingState, 1);
-            this.ck_BreathingState.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ck_BreathingState.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] {
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "正常"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "困难"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "窒息"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "停止")});
-            this.ck_BreathingState.Location = new System.Drawing.Point(118, 39);
-            this.ck_BreathingState.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.ck_BreathingState.MultiColumn = true;
-            this.ck_BreathingState.Name = "ck_BreathingState";
-            this.tablePanel13.SetRow(this.ck_BreathingState, 1);
-            this.ck_BreathingState.Size = new System.Drawing.Size(1201, 26);
-            this.ck_BreathingState.TabIndex = 457;
-            // 
-            // check_IsDryRalesR
-            // 
-            this.check_IsDryRalesR.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsDryRalesR.Location = new System.Drawing.Point(0, 0);
-            this.check_IsDryRalesR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsDryRalesR.Name = "check_IsDryRalesR";
-            this.check_IsDryRalesR.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsDryRalesR.Properties.Appearance.Options.UseFont = true;
-            this.check_IsDryRalesR.Properties.Caption = "干罗音";
-            this.check_IsDryRalesR.Size = new System.Drawing.Size(96, 30);
-            this.check_IsDryRalesR.TabIndex = 429;
-            // 
-            // cmb_BreathSoundsL
-            // 
-            this.tablePanel_HuXi.SetColumn(this.cmb_BreathSoundsL, 5);
-            this.cmb_BreathSoundsL.EditValue = "";
-            this.cmb_BreathSoundsL.Location = new System.Drawing.Point(779, 44);
-            this.cmb_BreathSoundsL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_BreathSoundsL.Name = "cmb_BreathSoundsL";
-            this.cmb_BreathSoundsL.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_BreathSoundsL.Properties.Appearance.Options.UseFont = true;
-            this.cmb_BreathSoundsL.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_BreathSoundsL.Properties.Items.AddRange(new object[] {
-            "清",
-            "粗糙",
-            "减低",
-            "消失"});
-            this.tablePanel_HuXi.SetRow(this.cmb_BreathSoundsL, 1);
-            this.cmb_BreathSoundsL.Size = new System.Drawing.Size(210, 28);
-            this.cmb_BreathSoundsL.TabIndex = 430;
-            // 
-            // cmb_BreathSoundsR
-            // 
-            this.tablePanel_HuXi.SetColumn(this.cmb_BreathSoundsR, 5);
-            this.cmb_BreathSoundsR.EditValue = "";
-            this.cmb_BreathSoundsR.Location = new System.Drawing.Point(779, 83);
-            this.cmb_BreathSoundsR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_BreathSoundsR.Name = "cmb_BreathSoundsR";
-            this.cmb_BreathSoundsR.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_BreathSoundsR.Properties.Appearance.Options.UseFont = true;
-            this.cmb_BreathSoundsR.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_BreathSoundsR.Properties.Items.AddRange(new object[] {
-            "清",
-            "粗糙",
-            "减低",
-            "消失"});
-            this.tablePanel_HuXi.SetRow(this.cmb_BreathSoundsR, 2);
-            this.cmb_BreathSoundsR.Size = new System.Drawing.Size(210, 28);
-            this.cmb_BreathSoundsR.TabIndex = 431;
-            // 
-            // cmb_Liver
-            // 
-            this.tablePanel12.SetColumn(this.cmb_Liver, 1);
-            this.cmb_Liver.EditValue = "";
-            this.cmb_Liver.Location = new System.Drawing.Point(118, 6);
-            this.cmb_Liver.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_Liver.Name = "cmb_Liver";
-            this.cmb_Liver.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_Liver.Properties.Appearance.Options.UseFont = true;
-            this.cmb_Liver.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_Liver.Properties.Items.AddRange(new object[] {
-            "未及",
-            "可及"});
-            this.tablePanel12.SetRow(this.cmb_Liver, 0);
-            this.cmb_Liver.Size = new System.Drawing.Size(210, 28);
-            this.cmb_Liver.TabIndex = 415;
-            // 
-            // txt_MRSOther
-            // 
-            this.tablePanel11.SetColumn(this.txt_MRSOther, 7);
-            this.txt_MRSOther.Location = new System.Drawing.Point(1109, 49);
-            this.txt_MRSOther.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_MRSOther.Name = "txt_MRSOther";
-            this.txt_MRSOther.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.txt_MRSOther.Properties.Appearance.Options.UseFont = true;
-            this.tablePanel11.SetRow(this.txt_MRSOther, 1);
-            this.txt_MRSOther.Size = new System.Drawing.Size(210, 28);
-            this.txt_MRSOther.TabIndex = 405;
-            // 
-            // cmb_MRSLT
-            // 
-            this.tablePanel11.SetColumn(this.cmb_MRSLT, 3);
-            this.cmb_MRSLT.EditValue = "";
-            this.cmb_MRSLT.Location = new System.Drawing.Point(448, 8);
-            this.cmb_MRSLT.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_MRSLT.Name = "cmb_MRSLT";
-            this.cmb_MRSLT.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_MRSLT.Properties.Appearance.Options.UseFont = true;
-            this.cmb_MRSLT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_MRSLT.Properties.Items.AddRange(new object[] {
-            "5",
-            "4",
-            "3",
-            "2",
-            "1",
-            "0"});
-            this.tablePanel11.SetRow(this.cmb_MRSLT, 0);
-            this.cmb_MRSLT.Size = new System.Drawing.Size(210, 28);
-            this.cmb_MRSLT.TabIndex = 406;
-            // 
-            // cmb_MRSLD
-            // 
-            this.tablePanel11.SetColumn(this.cmb_MRSLD, 5);
-            this.cmb_MRSLD.EditValue = "";
-            this.cmb_MRSLD.Location = new System.Drawing.Point(779, 8);
-            this.cmb_MRSLD.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_MRSLD.Name = "cmb_MRSLD";
-            this.cmb_MRSLD.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_MRSLD.Properties.Appearance.Options.UseFont = true;
-            this.cmb_MRSLD.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_MRSLD.Properties.Items.AddRange(new object[] {
-            "5",
-            "4",
-            "3",
-            "2",
-            "1",
-            "0"});
-            this.tablePanel11.SetRow(this.cmb_MRSLD, 0);
-            this.cmb_MRSLD.Size = new System.Drawing.Size(210, 28);
-            this.cmb_MRSLD.TabIndex = 408;
-            // 
-            // cmb_MRSRT
-            // 
-            this.tablePanel11.SetColumn(this.cmb_MRSRT, 3);
-            this.cmb_MRSRT.EditValue = "";
-            this.cmb_MRSRT.Location = new System.Drawing.Point(448, 49);
-            this.cmb_MRSRT.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_MRSRT.Name = "cmb_MRSRT";
-            this.cmb_MRSRT.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_MRSRT.Properties.Appearance.Options.UseFont = true;
-            this.cmb_MRSRT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_MRSRT.Properties.Items.AddRange(new object[] {
-            "5",
-            "4",
-            "3",
-            "2",
-            "1",
-            "0"});
-            this.tablePanel11.SetRow(this.cmb_MRSRT, 1);
-            this.cmb_MRSRT.Size = new System.Drawing.Size(210, 28);
-            this.cmb_MRSRT.TabIndex = 411;
-            // 
-            // cmb_MRSRD
-            // 
-            this.tablePanel11.SetColumn(this.cmb_MRSRD, 5);
-            this.cmb_MRSRD.EditValue = "";
-            this.cmb_MRSRD.Location = new System.Drawing.Point(779, 49);
-            this.cmb_MRSRD.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_MRSRD.Name = "cmb_MRSRD";
-            this.cmb_MRSRD.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_MRSRD.Properties.Appearance.Options.UseFont = true;
-            this.cmb_MRSRD.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_MRSRD.Properties.Items.AddRange(new object[] {
-            "5",
-            "4",
-            "3",
-            "2",
-            "1",
-            "0"});
-            this.tablePanel11.SetRow(this.cmb_MRSRD, 1);
-            this.cmb_MRSRD.Size = new System.Drawing.Size(210, 28);
-            this.cmb_MRSRD.TabIndex = 412;
-            // 
-            // check_IsEdema
-            // 
-            this.tablePanel11.SetColumn(this.check_IsEdema, 1);
-            this.check_IsEdema.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsEdema.Location = new System.Drawing.Point(118, 49);
-            this.check_IsEdema.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsEdema.Name = "check_IsEdema";
-            this.check_IsEdema.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsEdema.Properties.Appearance.Options.UseFont = true;
-            this.check_IsEdema.Properties.Caption = "下肢水肿";
-            this.tablePanel11.SetRow(this.check_IsEdema, 1);
-            this.check_IsEdema.Size = new System.Drawing.Size(97, 29);
-            this.check_IsEdema.TabIndex = 403;
-            // 
-            // cmb_MRC
-            // 
-            this.cmb_MRC.EditValue = "";
-            this.cmb_MRC.Location = new System.Drawing.Point(11, 0);
-            this.cmb_MRC.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_MRC.Name = "cmb_MRC";
-            this.cmb_MRC.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_MRC.Properties.Appearance.Options.UseFont = true;
-            this.cmb_MRC.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_MRC.Properties.Items.AddRange(new object[] {
-            "正常",
-            "减弱"});
-            this.cmb_MRC.Size = new System.Drawing.Size(175, 28);
-            this.cmb_MRC.TabIndex = 407;
-            // 
-            // check_IsBackPain
-            // 
-            this.check_IsBackPain.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsBackPain.Location = new System.Drawing.Point(97, 0);
-            this.check_IsBackPain.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsBackPain.Name = "check_IsBackPain";
-            this.check_IsBackPain.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsBackPain.Properties.Appearance.Options.UseFont = true;
-            this.check_IsBackPain.Properties.Caption = "腹部反跳痛";
-            this.check_IsBackPain.Size = new System.Drawing.Size(111, 37);
-            this.check_IsBackPain.TabIndex = 392;
-            // 
-            // txt_PainOther
-            // 
-            this.tablePanel10.SetColumn(this.txt_PainOther, 3);
-            this.txt_PainOther.Location = new System.Drawing.Point(448, 8);
-            this.txt_PainOther.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_PainOther.Name = "txt_PainOther";
-            this.txt_PainOther.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.txt_PainOther.Properties.Appearance.Options.UseFont = true;
-            this.tablePanel10.SetRow(this.txt_PainOther, 0);
-            this.txt_PainOther.Size = new System.Drawing.Size(210, 28);
-            this.txt_PainOther.TabIndex = 391;
-            // 
-            // check_IsWaistPian
-            // 
-            this.check_IsWaistPian.Dock = System.Windows.Forms.DockStyle.Left;
-            this.check_IsWaistPian.Location = new System.Drawing.Point(0, 0);
-            this.check_IsWaistPian.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.check_IsWaistPian.Name = "check_IsWaistPian";
-            this.check_IsWaistPian.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.check_IsWaistPian.Properties.Appearance.Options.UseFont = true;
-            this.check_IsWaistPian.Properties.Caption = "腹部压痛";
-            this.check_IsWaistPian.Size = new System.Drawing.Size(97, 37);
-            this.check_IsWaistPian.TabIndex = 389;
-            // 
-            // cmb_Spleen
-            // 
-            this.tablePanel10.SetColumn(this.cmb_Spleen, 1);
-            this.cmb_Spleen.EditValue = "";
-            this.cmb_Spleen.Location = new System.Drawing.Point(118, 49);
-            this.cmb_Spleen.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_Spleen.Name = "cmb_Spleen";
-            this.cmb_Spleen.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_Spleen.Properties.Appearance.Options.UseFont = true;
-            this.cmb_Spleen.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_Spleen.Properties.Items.AddRange(new object[] {
-            "未及",
-            "可及"});
-            this.tablePanel10.SetRow(this.cmb_Spleen, 1);
-            this.cmb_Spleen.Size = new System.Drawing.Size(210, 28);
-            this.cmb_Spleen.TabIndex = 396;
-            // 
-            // cmb_BowelSound
-            // 
-            this.tablePanel10.SetColumn(this.cmb_BowelSound, 3);
-            this.cmb_BowelSound.EditValue = "";
-            this.cmb_BowelSound.Location = new System.Drawing.Point(448, 49);
-            this.cmb_BowelSound.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_BowelSound.Name = "cmb_BowelSound";
-            this.cmb_BowelSound.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_BowelSound.Properties.Appearance.Options.UseFont = true;
-            this.cmb_BowelSound.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_BowelSound.Properties.Items.AddRange(new object[] {
-            "正常",
-            "亢进",
-            "减弱",
-            "消失"});
-            this.tablePanel10.SetRow(this.cmb_BowelSound, 1);
-            this.cmb_BowelSound.Size = new System.Drawing.Size(210, 28);
-            this.cmb_BowelSound.TabIndex = 397;
-            // 
-            // cmb_Waist
-            // 
-            this.tablePanel10.SetColumn(this.cmb_Waist, 1);
-            this.cmb_Waist.EditValue = "";
-            this.cmb_Waist.Location = new System.Drawing.Point(118, 8);
-            this.cmb_Waist.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_Waist.Name = "cmb_Waist";
-            this.cmb_Waist.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_Waist.Properties.Appearance.Options.UseFont = true;
-            this.cmb_Waist.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_Waist.Properties.Items.AddRange(new object[] {
-            "软",
-            "肌紧张"});
-            this.tablePanel10.SetRow(this.cmb_Waist, 0);
-            this.cmb_Waist.Size = new System.Drawing.Size(210, 28);
-            this.cmb_Waist.TabIndex = 393;
-            // 
-            // radio_ChestAbnormal
-            // 
-            this.tablePanel9.SetColumn(this.radio_ChestAbnormal, 1);
-            this.radio_ChestAbnormal.Location = new System.Drawing.Point(118, 5);
-            this.radio_ChestAbnormal.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.radio_ChestAbnormal.Name = "radio_ChestAbnormal";
-            this.radio_ChestAbnormal.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.radio_ChestAbnormal.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "异常"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "正常")});
-            this.tablePanel9.SetRow(this.radio_ChestAbnormal, 0);
-            this.radio_ChestAbnormal.Size = new System.Drawing.Size(210, 31);
-            this.radio_ChestAbnormal.TabIndex = 468;
-            this.radio_ChestAbnormal.SelectedIndexChanged += new System.EventHandler(this.radio_ChestAbnormal_SelectedIndexChanged);
-            //
-            // txt_ChestAbnormalInfo
-            //
-            this.tablePanel9.SetColumn(this.txt_ChestAbnormalInfo, 3);
-            this.txt_ChestAbnormalInfo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txt_ChestAbnormalInfo.Enabled = false;
-            this.txt_ChestAbnormalInfo.Location = new System.Drawing.Point(448, 4);
-            this.txt_ChestAbnormalInfo.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.txt_ChestAbnormalInfo.Name = "txt_ChestAbnormalInfo";
-            this.tablePanel9.SetRow(this.txt_ChestAbnormalInfo, 0);
-            this.txt_ChestAbnormalInfo.Size = new System.Drawing.Size(871, 24);
-            this.txt_ChestAbnormalInfo.TabIndex = 470;
-            //
-            // cmb_ReflexR
-            //
-            this.tablePanel8.SetColumn(this.cmb_ReflexR, 7);
-            this.cmb_ReflexR.EditValue = "";
-            this.cmb_ReflexR.Location = new System.Drawing.Point(1109, 8);
-            this.cmb_ReflexR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_ReflexR.Name = "cmb_ReflexR";
-            this.cmb_ReflexR.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_ReflexR.Properties.Appearance.Options.UseFont = true;
-            this.cmb_ReflexR.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_ReflexR.Properties.Items.AddRange(new object[] {
-            "正常",
-            "灵敏",
-            "迟钝",
-            "消失"});
-            this.tablePanel8.SetRow(this.cmb_ReflexR, 0);
-            this.cmb_ReflexR.Size = new System.Drawing.Size(210, 28);
-            this.cmb_ReflexR.TabIndex = 478;
-            // 
-            // cmb_ReflexL
-            // 
-            this.tablePanel8.SetColumn(this.cmb_ReflexL, 3);
-            this.cmb_ReflexL.EditValue = "";
-            this.cmb_ReflexL.Location = new System.Drawing.Point(448, 8);
-            this.cmb_ReflexL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cmb_ReflexL.Name = "cmb_ReflexL";
-            this.cmb_ReflexL.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.cmb_ReflexL.Properties.Appearance.Options.UseFont = true;
-            this.cmb_ReflexL.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmb_ReflexL.Properties.Items.AddRange(new object[] {
-            "正常",
-            "灵敏",
-            "迟钝",
-            "消失"});
-            this.tablePanel8.SetRow(this.cmb_ReflexL, 0);
-            this.cmb_ReflexL.Size = new System.Drawing.Size(210, 28);
-            this.cmb_ReflexL.TabIndex = 374;
-            // 
-            // label42
-            // 
-            this.label42.AutoSize = true;
-            this.label42.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.label42.ForeColor = System.Drawing.Color.Black;
-            this.label42.Location = new System.Drawing.Point(147, 4);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(42, 23);
-            this.label42.TabIndex = 372;
-            this.label42.Text = "mm";
-            // 
-            // label41
-            // 
-            this.label41.AutoSize = true;
-            this.label41.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.label41.ForeColor = System.Drawing.Color.Black;
-            this.label41.Location = new System.Drawing.Point(163, 4);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(42, 23);
-            this.label41.TabIndex = 369;
-            this.label41.Text = "mm";
-            // 
-            // txt_PupilL
-            // 
-            this.txt_PupilL.Dock = System.Windows.Forms.DockStyle.Left;
-            this.txt_PupilL.Location = new System.Drawing.Point(0, 0);
+            this.treeList1.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+                                                                                                     this.treeListColumn1});
+            this.treeList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeList1.Location = new System.Drawing.Point(0, 0);
+            this.treeList1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.treeList1.MinWidth = 23;
+            this.treeList1.Name = "treeList1";
+            this.treeList1.BeginUnboundLoad();
+            this.treeList1.AppendNode(new object[] {
+                                                       "损伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, "损伤");
+            this.treeList1.AppendNode(new object[] {
+                                                       "神经损伤"}, 0, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, "神经损伤");
+            this.treeList1.AppendNode(new object[] {
+                                                       "血管损伤"}, 0);
+            this.treeList1.AppendNode(new object[] {
+                                                       "脑震荡"}, 0);
+            this.treeList1.AppendNode(new object[] {
+                                                       "脑外伤"}, 0);
+            this.treeList1.AppendNode(new object[] {
+                                                       "未特指外伤"}, 0);
+            this.treeList1.AppendNode(new object[] {
+                                                       "动物咬伤"}, 0);
+            this.treeList1.AppendNode(new object[] {
+                                                       "骨折"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "颅骨骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "面骨骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "胫骨骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "锁骨骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肋骨骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "腰椎骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "上肢骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "下肢骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "骨盆骨折"}, 7, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "脱位"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肩关节脱位"}, 18);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肘关节脱位"}, 18);
+            this.treeList1.AppendNode(new object[] {
+                                                       "腕关节脱位"}, 18);
+            this.treeList1.AppendNode(new object[] {
+                                                       "髋关节脱位"}, 18);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位脱位"}, 18);
+            this.treeList1.AppendNode(new object[] {
+                                                       "外伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头部外伤"}, 24, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头皮外伤"}, 25);
+            this.treeList1.AppendNode(new object[] {
+                                                       "眼外伤"}, 25);
+            this.treeList1.AppendNode(new object[] {
+                                                       "鼻外伤"}, 25);
+            this.treeList1.AppendNode(new object[] {
+                                                       "耳外伤"}, 25);
+            this.treeList1.AppendNode(new object[] {
+                                                       "口腔外伤"}, 25);
+            this.treeList1.AppendNode(new object[] {
+                                                       "颈部外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "胸部外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "腹部外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "背部、骨盆外伤"}, 24, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "臀部外伤"}, 34);
+            this.treeList1.AppendNode(new object[] {
+                                                       "外生殖器外伤"}, 34);
+            this.treeList1.AppendNode(new object[] {
+                                                       "上肢外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "下肢外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位外伤"}, 24);
+            this.treeList1.AppendNode(new object[] {
+                                                       "浅表损伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头部浅表损伤"}, 40, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头皮浅表损伤"}, 41);
+            this.treeList1.AppendNode(new object[] {
+                                                       "眼浅表损伤"}, 41);
+            this.treeList1.AppendNode(new object[] {
+                                                       "鼻浅表损伤"}, 41);
+            this.treeList1.AppendNode(new object[] {
+                                                       "耳浅表损伤"}, 41);
+            this.treeList1.AppendNode(new object[] {
+                                                       "口腔浅表损伤"}, 41);
+            this.treeList1.AppendNode(new object[] {
+                                                       "颈部浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "胸部浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "腹部浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "腰部浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "背部、骨盆浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "臀部浅表损伤"}, 51);
+            this.treeList1.AppendNode(new object[] {
+                                                       "外生殖器挫伤"}, 51);
+            this.treeList1.AppendNode(new object[] {
+                                                       "上肢浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "下肢浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位浅表损伤"}, 40);
+            this.treeList1.AppendNode(new object[] {
+                                                       "挤压伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头部挤压伤"}, 57);
+            this.treeList1.AppendNode(new object[] {
+                                                       "颈部挤压伤"}, 57);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位挤压伤"}, 57);
+            this.treeList1.AppendNode(new object[] {
+                                                       "内脏损伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "心脏损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "血胸损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "气胸损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肝胆损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "脾损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肠损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "胃损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肾损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "输卵管损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "膀胱损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "卵巢损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "子宫损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多脏器损伤"}, 61);
+            this.treeList1.AppendNode(new object[] {
+                                                       "异物"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "眼部异物"}, 75);
+            this.treeList1.AppendNode(new object[] {
+                                                       "耳部异物"}, 75);
+            this.treeList1.AppendNode(new object[] {
+                                                       "呼吸道异物"}, 75);
+            this.treeList1.AppendNode(new object[] {
+                                                       "消化道异物"}, 75);
+            this.treeList1.AppendNode(new object[] {
+                                                       "泌尿生殖道异物"}, 75);
+            this.treeList1.AppendNode(new object[] {
+                                                       "烧烫伤"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头部烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "躯干烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "上肢烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "下肢烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "眼部烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "呼吸道烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "内部器官烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "多部位烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "其他烧烫伤"}, 81);
+            this.treeList1.AppendNode(new object[] {
+                                                       "症状、体征"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "鼻出血"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头痛"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "全身乏力"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "失禁"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "失明"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "头晕"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "低血糖"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "水肿"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "口吐白沫"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "全身不适"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "其他症状"}, 91);
+            this.treeList1.AppendNode(new object[] {
+                                                       "传染病"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肺结核"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "破伤风"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "病毒性脑膜炎"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "肝炎"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "艾滋病"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "手足口病"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "SARS"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "其他传染病"}, 103);
+            this.treeList1.AppendNode(new object[] {
+                                                       "中毒"}, -1, 0, 0, -1, System.Windows.Forms.CheckState.Unchecked, DevExpress.XtraTreeList.NodeCheckBoxStyle.Radio, null);
+            this.treeList1.AppendNode(new object[] {
+                                                       "致瘾性毒品中毒"}, 112);
+            this.treeList1.AppendNode(new object[] {
+                                                       "一氧化碳中毒"}, 112);
+            this.treeList1.AppendNode(new object[] {
+                                                       "药物过敏"}, 112);
+            InitializeExamEditors();
+            InitializeAssistantExamination();
+            InitializeSpecialityCheckUp();
+            InitializeHealthCheckupLowerRows();
+            InitializeHealthCheckupUpperRows();
+            InitializeBasicInfo();
+            InitializeForm();
         }
+        #endregion
     }
 }

@@ -5,7 +5,7 @@ namespace ElnoTia
 {
     public partial class Form_EMR : DevExpress.XtraEditors.XtraForm
     {
-        private void InitializeComponentPart6()
+        private void InitializeHealthCheckupUpperRows()
         {
             this.labelControl67.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.tablePanel11.SetColumn(this.labelControl67, 4);

@@ -2,7 +2,7 @@ namespace ElnoTia
 {
     partial class Form_EMR
     {
-        private void InitializeComponentPart3()
+        private void InitializeAssistantExamination()
         {
             //
             // txt_PupilL

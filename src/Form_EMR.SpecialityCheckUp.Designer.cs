@@ -17,7 +17,7 @@ namespace ElnoTia
         /// The 神经系统 rows of 体格检查 and the 专科检查 section with its title pictures; the other pieces
         /// configure the rest.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSpecialityCheckUp()
         {
             // 
             // panel_HealthCheck

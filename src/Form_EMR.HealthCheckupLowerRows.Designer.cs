@@ -5,7 +5,7 @@ namespace ElnoTia {
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart5() {
+        private void InitializeHealthCheckupLowerRows() {
             // 
             // tablePanel15
             // 

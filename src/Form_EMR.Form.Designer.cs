@@ -7,7 +7,7 @@ namespace ElnoTia {
         /// <summary>
         /// Property settings must come before the EndInit and ResumeLayout calls below.
         /// </summary>
-        private void InitializeComponentPart8() {
+        private void InitializeForm() {
             panel_infoTitle.BorderStyle = BorderStyles.NoBorder;
             panel_infoTitle.Controls.Add(pictureEdit2);
             panel_infoTitle.Dock = DockStyle.Top;

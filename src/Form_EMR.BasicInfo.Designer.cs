@@ -33,7 +33,7 @@ namespace ElnoTia
 		/// Top-docked panels stack in reverse of their Controls.Add order, so tablePanel1 sits
 		/// highest; the relative column weights 8 and 15 pair each label with a wider field.
 		/// </summary>
-		private void InitializeComponentPart7()
+		private void InitializeBasicInfo()
         {
             this.panelControl4.Location = new System.Drawing.Point(0, 121);
             this.panelControl4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
