@@ -1,27 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_MultiSystemPublic;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using System.Data.SqlClient;
-using Newtonsoft.Json;
-using ElnoTia.Properties;
-using DevExpress.XtraCharts;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using Newtonsoft.Json.Converters;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace ElnoTia
 {

@@ -55,7 +55,3 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }
-
-// Only named in `using` directives by the project's files.
-namespace DevExpress.Utils.Drawing { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraBars { internal static class NamespaceMarker { } }

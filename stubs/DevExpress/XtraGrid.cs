@@ -242,7 +242,3 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 }
-
-// Only named in `using` directives by the project's files.
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
