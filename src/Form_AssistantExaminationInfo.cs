@@ -16,8 +16,8 @@ namespace ElnoTia
     public partial class Form_AssistantExaminationInfo : DevExpress.XtraEditors.XtraForm
     {
         private string _patientGuid;
-        private string guid2;
-        string str;
+        private string examinationGuid;
+        string checkedNodeTexts;
         public Form_AssistantExaminationInfo(string patientGuid)
         {
             InitializeComponent();
@@ -40,9 +40,9 @@ namespace ElnoTia
             {
                 if (dataTable.Rows.Count > 0)
                 {
-                    // guid2 holds the GUID of the loaded record. It stays null when no row came
-                    // back, and the save code treats that as a new record.
-                    guid2 = dataTable.Rows[0]["GUID"].ToString();
+                    // examinationGuid holds the GUID of the loaded record. It stays null when no row
+                    // came back, and the save code treats that as a new record.
+                    examinationGuid = dataTable.Rows[0]["GUID"].ToString();
                     // A stored GLU of -1 (no value) is shown as an empty box, and the save sends
                     // an empty box back as -1.
                     txt_GLU.Text = dataTable.Rows[0]["GLU"].ToString() == "-1" ? "" : dataTable.Rows[0]["GLU"].ToString();
@@ -65,26 +65,26 @@ namespace ElnoTia
         }
 
         /// <summary>
-        /// str is a comma-separated list of the checked nodes' texts. Checking a node adds a
-        /// separator only when str already has content; unchecking takes the node's text out.
+        /// checkedNodeTexts is a comma-separated list of the checked nodes' texts. Checking a node
+        /// adds a separator only when it already has content; unchecking takes the node's text out.
         /// </summary>
         private void treeList1_AfterCheckNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e)
         {
             if (e.Node.CheckState == CheckState.Checked)
             {
-                if (!string.IsNullOrEmpty(str))
+                if (!string.IsNullOrEmpty(checkedNodeTexts))
                 {
-                    str += ",";
+                    checkedNodeTexts += ",";
                 }
-                str += e.Node.GetDisplayText(0);
+                checkedNodeTexts += e.Node.GetDisplayText(0);
             }
             else
             {
-                if (!string.IsNullOrEmpty(str))
+                if (!string.IsNullOrEmpty(checkedNodeTexts))
                 {
-                    List<string> list = str.Split(',').ToList();
+                    List<string> list = checkedNodeTexts.Split(',').ToList();
                     list.Remove(e.Node.GetDisplayText(0));
-                    str = string.Join(",", list.ToArray());
+                    checkedNodeTexts = string.Join(",", list.ToArray());
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace ElnoTia
                 AssistantExaminationDTO dto = new AssistantExaminationDTO();
                 dto.PatientGUID = _patientGuid;
                 dto.AssistantExamination = new AssistantExamination();
-                dto.AssistantExamination.GUID = guid2;
+                dto.AssistantExamination.GUID = examinationGuid;
                 // CreateUser is set only when there is no existing GUID, so an update keeps the
                 // original creator.
                 if (string.IsNullOrEmpty(dto.AssistantExamination.GUID))
@@ -149,8 +149,8 @@ namespace ElnoTia
                         {
                             // Slashes, backslashes and double quotes are stripped before display.
                             // For example, the reply "\"bad\"" is shown as bad.
-                            string ss = Rev.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
-                            XtraMessageBox.Show(ss);
+                            string message = Rev.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
+                            XtraMessageBox.Show(message);
                         }
                     }
                     else
@@ -178,7 +178,7 @@ namespace ElnoTia
                 AssistantExaminationDTO dto = new AssistantExaminationDTO();
                 dto.PatientGUID = _patientGuid;
                 dto.AssistantExamination = new AssistantExamination();
-                dto.AssistantExamination.GUID = guid2;
+                dto.AssistantExamination.GUID = examinationGuid;
                 // This is the same new-record rule as in SaveAssistantExaminatonInfo. Only a
                 // missing GUID sets CreateUser.
                 if (string.IsNullOrEmpty(dto.AssistantExamination.GUID))
@@ -220,8 +220,8 @@ namespace ElnoTia
                         }
                         else
                         {
-                            string ss = Rev.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
-                            XtraMessageBox.Show(ss);
+                            string message = Rev.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
+                            XtraMessageBox.Show(message);
                         }
                     }
                     else

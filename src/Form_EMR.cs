@@ -21,7 +21,7 @@ namespace ElnoTia
         /// <summary>
         /// 诊断信息: the checked tree nodes' texts joined by ",", saved as the primary diagnosis.
         /// </summary>
-        private string str;
+        private string checkedNodeTexts;
 
         public Form_EMR()
         {
@@ -89,7 +89,7 @@ namespace ElnoTia
         {
             List<string> texts = new List<string>();
             CheckedTexts(treeList1.Nodes, texts);
-            str = string.Join(",", texts.ToArray());
+            checkedNodeTexts = string.Join(",", texts.ToArray());
         }
 
         private void CheckedTexts(TreeListNodes nodes, List<string> texts)
@@ -268,7 +268,7 @@ namespace ElnoTia
                 ChangeOnTheWay = memo_WayChange.Text,
                 FirstAidEffect = cmb_FirstAidEffect.Text,
                 DeathCertificate = cmb_DeathCertificate.Text,
-                PrimaryDiagnosis = str
+                PrimaryDiagnosis = checkedNodeTexts
             };
             if (!string.IsNullOrEmpty(time_CDateTime.TimeValue))
                 assistant.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue);

@@ -14,7 +14,7 @@ namespace ElnoTia
             try
             {
                 HealthCheckupDTO healthcheck = new HealthCheckupDTO();
-                List<HealthCheckupDTO> templlist = new List<HealthCheckupDTO>();
+                List<HealthCheckupDTO> list = new List<HealthCheckupDTO>();
                 healthcheck.PatientGUID = _patientGuid;
 
                 healthcheck.HealthCheckup = new HealthCheckup();
@@ -83,17 +83,17 @@ namespace ElnoTia
                 healthcheck.HealthCheckup.HeartSounds = this.com_HeartSounds.Text;
                 healthcheck.HealthCheckup.IsNoise = this.check_IsNoise.Checked ? true : false;
                 healthcheck.HealthCheckup.NoisePosition = this.text_NoisePosition.Text;
-                templlist.Add(healthcheck);
+                list.Add(healthcheck);
                 string url = string.Empty;
                 url = "api/service/T_Service_FirstAid_HealthCheckup/UpdateOrInsert";
 
                 ClientFactory<HealthCheckupDTO> clientFactory = new HttpClientFactory<HealthCheckupDTO>();
                 Client<HealthCheckupDTO> client = clientFactory.VisitFactory();
                 // The endpoint takes a list, so the single record is sent wrapped in one.
-                var birgadeOut = client.Post(url, templlist);
+                var result = client.Post(url, list);
                 // The form closes only on success. Otherwise it stays open with the entries kept
                 // and no message shown.
-                if (birgadeOut.Success == true)
+                if (result.Success == true)
                 {
                     MessageBox.Show("保存成功");
                     this.Close();

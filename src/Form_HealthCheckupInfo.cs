@@ -568,8 +568,8 @@ namespace ElnoTia
                             // JSON-encoded string reads as plain text. For example, "\"Not
                             // found\"" is shown as Not found, but a message containing a/b is also
                             // shown as ab.
-                            string tt = result.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
-                            XtraMessageBox.Show(tt);
+                            string message = result.DataString.Replace("/", "").Replace("\\", "").Replace("\"", "");
+                            XtraMessageBox.Show(message);
                         }
                     }
                     else

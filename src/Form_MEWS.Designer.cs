@@ -960,7 +960,7 @@ namespace ElnoTia
 			this.Name = "Form_MEWS";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "早期预警评分(MEWS)";
-			this.Load += new System.EventHandler(this.Form_PatientInfoMEWS_Load);
+			this.Load += new System.EventHandler(this.Form_MEWS_Load);
 			((System.ComponentModel.ISupportInitialize)(this.separatorControl17)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
 			this.panelControl3.ResumeLayout(false);

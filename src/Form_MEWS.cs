@@ -66,7 +66,7 @@ namespace ElnoTia
 		/// option in each row. If the server returns nothing, all rows stay unselected and the
 		/// total stays at the designer's "0".
 		/// </summary>
-		private void Form_PatientInfoMEWS_Load(object sender, EventArgs e)
+		private void Form_MEWS_Load(object sender, EventArgs e)
 		{
 			string url = $"api/service/FirstAid_PatientScore/GetMEWSByPatientGuid?patientGuid={_patientGUID}&flag={flag}";
 			FirstAid_PatientMEW dataModel = DBHelpClass.GetDateModel<FirstAid_PatientMEW>(url);

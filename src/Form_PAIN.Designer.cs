@@ -316,7 +316,7 @@ namespace ElnoTia
             this.Name = "Form_PAIN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "疼痛评估";
-            this.Load += new System.EventHandler(this.Form_PainScore_Load);
+            this.Load += new System.EventHandler(this.Form_PAIN_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tablePanel1)).EndInit();
             this.tablePanel1.ResumeLayout(false);
             this.tablePanel1.PerformLayout();

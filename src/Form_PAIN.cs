@@ -31,7 +31,7 @@ namespace ElnoTia
         /// a label; any other value is still shown in lbl_score, but no label is marked. No label
         /// is reset here, because they all start with the designer's unselected colours.
         /// </summary>
-        private void Form_PainScore_Load(object sender, EventArgs e)
+        private void Form_PAIN_Load(object sender, EventArgs e)
         {
             this.PainScore = this.Score;
             this.lbl_score.Text = this.PainScore;
@@ -276,11 +276,11 @@ namespace ElnoTia
                 {
                     // A successful reply carries a JSON object in DataString, which may hold a "Msg"
                     // key. Its text is shown only when it is there and not empty.
-                    var oo = (Newtonsoft.Json.Linq.JObject)JsonConvert.DeserializeObject(ret.DataString);
-                    string s = oo["Msg"]?.ToString();
-                    if (!string.IsNullOrEmpty(s))
+                    var jobject = (Newtonsoft.Json.Linq.JObject)JsonConvert.DeserializeObject(ret.DataString);
+                    string msg = jobject["Msg"]?.ToString();
+                    if (!string.IsNullOrEmpty(msg))
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show(s);
+                        DevExpress.XtraEditors.XtraMessageBox.Show(msg);
                     }
 
                     // The form closes only on success. On failure it stays open so the user can

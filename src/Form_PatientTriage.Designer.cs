@@ -873,7 +873,7 @@ namespace ElnoTia
             this.checkedList_DiagnosisImpression.Name = "checkedList_DiagnosisImpression";
             this.checkedList_DiagnosisImpression.Size = new System.Drawing.Size(835, 55);
             this.checkedList_DiagnosisImpression.TabIndex = 448;
-            this.checkedList_DiagnosisImpression.ItemCheck += new DevExpress.XtraEditors.Controls.ItemCheckEventHandler(this.radioGroup_DiagnosisImpression_EditValueChanged);
+            this.checkedList_DiagnosisImpression.ItemCheck += new DevExpress.XtraEditors.Controls.ItemCheckEventHandler(this.checkedList_DiagnosisImpression_ItemCheck);
             // 
             // labelControl3
             // 

@@ -611,11 +611,11 @@ namespace ElnoTia
         /// </summary>
         public string SavePatientTriage()
         {
-            string FirstAidDepartmentID = "";
-            // Nothing is sent unless every required field passes Method(). Method() checks every
-            // field rather than stopping at the first gap, so all missing-field hints appear at
-            // once.
-            if (Method())
+            string savedComeHospital = "";
+            // Nothing is sent unless every required field passes CheckRequiredItems(). It checks
+            // every field rather than stopping at the first gap, so all missing-field hints appear
+            // at once.
+            if (CheckRequiredItems())
             {
                 try
                 {
@@ -625,10 +625,10 @@ namespace ElnoTia
                     patientTriageDTO.Killip = killip;
                     patientTriageDTO.SignArea = signArea;
                     patientTriageDTO.ComeHospital = comeHospital;
-                    // The method returns the arrival-mode code ("1" to "6"), not a department ID.
-                    // It returns an empty string when validation in Method() fails, so callers can
-                    // tell that nothing was posted.
-                    FirstAidDepartmentID = patientTriageDTO.ComeHospital;
+                    // The method returns the arrival-mode code ("1" to "6"). It returns an empty
+                    // string when validation in CheckRequiredItems() fails, so callers can tell that
+                    // nothing was posted.
+                    savedComeHospital = patientTriageDTO.ComeHospital;
                     if (!string.IsNullOrEmpty(time_Attack_Time.TimeValue))
                         patientTriageDTO.Attack_Time = Convert.ToDateTime(time_Attack_Time.TimeValue);
                     if (!string.IsNullOrEmpty(time_FMCTime.TimeValue))
@@ -704,12 +704,12 @@ namespace ElnoTia
 
                     patientTriageDTO.AllergyHistory = memo_AllergyHistory.Text;
                     #region 印象诊断
-                    string s = "";
-                    string ss = "";
-                    // s receives the comma-joined values of the checked items. ss is filled but
-                    // not sent.
-                    PublicClass.GetCheckedListBoxItemValues(checkedList_DiagnosisImpression, ",", ref s, ref ss);
-                    patientTriageDTO.DiagnosisImpression = s;
+                    string values = "";
+                    string texts = "";
+                    // values receives the comma-joined values of the checked items. texts is filled
+                    // but not sent.
+                    PublicClass.GetCheckedListBoxItemValues(checkedList_DiagnosisImpression, ",", ref values, ref texts);
+                    patientTriageDTO.DiagnosisImpression = values;
                     #endregion
                     patientTriageDTO.IsGreenWay = IsGreenWay.ToString();
                     list.Add(patientTriageDTO);
@@ -730,8 +730,8 @@ namespace ElnoTia
                                 // This assumes the reply is a JSON object with a "Msg" key. A
                                 // missing key makes the indexer return null, and ToString then
                                 // throws, which reaches the outer catch.
-                                JObject jsonStr = (JObject)JsonConvert.DeserializeObject(result.DataString);
-                                string msg = jsonStr["Msg"].ToString();
+                                JObject jobject = (JObject)JsonConvert.DeserializeObject(result.DataString);
+                                string msg = jobject["Msg"].ToString();
                                 if (!string.IsNullOrEmpty(msg))
                                 {
                                     XtraMessageBox.Show(msg);
@@ -758,7 +758,7 @@ namespace ElnoTia
                     throw ex;
                 }
             }
-            return FirstAidDepartmentID;
+            return savedComeHospital;
         }
 
         #region 保存验证
@@ -766,55 +766,55 @@ namespace ElnoTia
         /// Returns false if any required item is missing and shows that item's hint. Call time,
         /// symptoms, history and event are optional.
         /// </summary>
-        public Boolean Method()
+        public Boolean CheckRequiredItems()
         {
-            Boolean dr = true;
+            Boolean passed = true;
             if (string.IsNullOrEmpty(comeHospital))
             {
                 lbl_way.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(time_Attack_Time.TimeValue))
             {
                 lbl_Attack_Time.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(time_FMCTime.TimeValue))
             {
                 lbl_FMCTime.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(time_ArriveHospitalTime.TimeValue))
             {
                 lbl_ArriveHospitalTime.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(time_TriageTime.TimeValue))
             {
                 lbl_TriageTime.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(signArea))
             {
                 lbl_signArea.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (string.IsNullOrEmpty(killip))
             {
                 lbl_killp.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (radioGroup_TriageDepartment.SelectedIndex < 0)
             {
                 lbl_TriageDepartment.Visible = true;
-                dr = false;
+                passed = false;
             }
             if (checkedList_DiagnosisImpression.CheckedItems.Count == 0)
             {
                 lbl_DiagnosisImpression.Visible = true;
-                dr = false;
+                passed = false;
             }
-            return dr;
+            return passed;
         }
 
         #endregion
@@ -879,7 +879,7 @@ namespace ElnoTia
 
         /// <summary>
         /// These handlers keep the "please choose time" hint in sync as the user edits. They add no
-        /// rule beyond the emptiness check in Method().
+        /// rule beyond the emptiness check in CheckRequiredItems().
         /// </summary>
         private void time_Attack_Time_TimeValueChanged(object sender, EventArgs e)
         {
@@ -965,9 +965,9 @@ namespace ElnoTia
 
         /// <summary>
         /// This only hides the hint, and only once an item is ticked. It never shows the hint;
-        /// that is left to Method().
+        /// that is left to CheckRequiredItems().
         /// </summary>
-        private void radioGroup_DiagnosisImpression_EditValueChanged(object sender, EventArgs e)
+        private void checkedList_DiagnosisImpression_ItemCheck(object sender, EventArgs e)
         {
             if (checkedList_DiagnosisImpression.CheckedItems.Count > 0)
                 lbl_DiagnosisImpression.Visible = false;

@@ -423,7 +423,7 @@ namespace ElnoTia
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "POCT";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.POCT_FormClosing);
-            this.Load += new System.EventHandler(this.Form_PatientCTNT_Load);
+            this.Load += new System.EventHandler(this.POCT_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panel_Operate)).EndInit();
             this.panel_Operate.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.comboBox_CTNT_Operational.Properties)).EndInit();

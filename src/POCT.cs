@@ -24,7 +24,7 @@ namespace ElnoTia
             systemId = _systemId;
         }
 
-        private void Form_PatientCTNT_Load(object sender, EventArgs e)
+        private void POCT_Load(object sender, EventArgs e)
         {
             Bind_List();
         }
