@@ -46,7 +46,7 @@ namespace ElnoTia
                     // A stored GLU of -1 (no value) is shown as an empty box, and the save sends
                     // an empty box back as -1.
                     txt_GLU.Text = dataTable.Rows[0]["GLU"].ToString() == "-1" ? "" : dataTable.Rows[0]["GLU"].ToString();
-                    txt_SPO2.Text = dataTable.Rows[0]["SPO2"].ToString(); ;
+                    txt_SPO2.Text = dataTable.Rows[0]["SPO2"].ToString();
                     memo_Other.Text = dataTable.Rows[0]["Other"].ToString();
                     cmb_Illness.Text = dataTable.Rows[0]["Illness"].ToString();
                     checkedcmb_Measures.Text = dataTable.Rows[0]["Measures"].ToString();
@@ -108,23 +108,22 @@ namespace ElnoTia
                 // here, before anything is posted.
                 dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "-1" : txt_GLU.Text);
                 dto.AssistantExamination.SPO2 = txt_SPO2.Text;
-                dto.AssistantExamination.Other = memo_Other.Text.ToString();
+                dto.AssistantExamination.Other = memo_Other.Text;
                 dto.AssistantExamination.Illness = cmb_Illness.Text;
                 dto.AssistantExamination.Measures = checkedcmb_Measures.Text;
-                dto.AssistantExamination.ChangeOnTheWay = memo_WayChange.Text.ToString();
+                dto.AssistantExamination.ChangeOnTheWay = memo_WayChange.Text;
                 dto.AssistantExamination.FirstAidEffect = cmb_FirstAidEffect.Text;
                 dto.AssistantExamination.DeathCertificate = cmb_DeathCertificate.Text;
                 dto.AssistantExamination.VisitResult = com_VisitResult.Text;
                 dto.AssistantExamination.PrimaryDiagnosis = text_PrimaryDiagnosis.Text;
                 // DeathTime is set only when the time control holds text. Otherwise it keeps the
                 // DTO's default. Convert.ToDateTime parses with the current culture.
-                if (!string.IsNullOrEmpty(time_CDateTime.TimeValue.ToString()))
+                if (!string.IsNullOrEmpty(time_CDateTime.TimeValue))
                 {
-                    dto.AssistantExamination.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue.ToString());
+                    dto.AssistantExamination.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue);
                 }
                 list.Add(dto);
-                string url = string.Empty;
-                url = "api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert";
+                string url = "api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert";
                 ClientFactory<AssistantExaminationDTO> clientFactory = new HttpClientFactory<AssistantExaminationDTO>();
                 Client<AssistantExaminationDTO> client = clientFactory.VisitFactory();
                 // The service takes a list, so the single record is wrapped in a one-element list.
@@ -187,21 +186,20 @@ namespace ElnoTia
                 }
                 dto.AssistantExamination.GLU = decimal.Parse(txt_GLU.Text == "" ? "-1" : txt_GLU.Text);
                 dto.AssistantExamination.SPO2 = txt_SPO2.Text;
-                dto.AssistantExamination.Other = memo_Other.Text.ToString();
+                dto.AssistantExamination.Other = memo_Other.Text;
                 dto.AssistantExamination.Illness = cmb_Illness.Text;
                 dto.AssistantExamination.Measures = checkedcmb_Measures.Text;
-                dto.AssistantExamination.ChangeOnTheWay = memo_WayChange.Text.ToString();
+                dto.AssistantExamination.ChangeOnTheWay = memo_WayChange.Text;
                 dto.AssistantExamination.FirstAidEffect = cmb_FirstAidEffect.Text;
                 dto.AssistantExamination.DeathCertificate = cmb_DeathCertificate.Text;
                 dto.AssistantExamination.VisitResult = com_VisitResult.Text;
                 dto.AssistantExamination.PrimaryDiagnosis = text_PrimaryDiagnosis.Text;
-                if (!string.IsNullOrEmpty(time_CDateTime.TimeValue.ToString()))
+                if (!string.IsNullOrEmpty(time_CDateTime.TimeValue))
                 {
-                    dto.AssistantExamination.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue.ToString());
+                    dto.AssistantExamination.DeathTime = Convert.ToDateTime(time_CDateTime.TimeValue);
                 }
                 list.Add(dto);
-                string url = string.Empty;
-                url = "api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert";
+                string url = "api/service/T_Service_FirstAid_AssistantExamination/UpdateOrInsert";
                 ClientFactory<AssistantExaminationDTO> clientFactory = new HttpClientFactory<AssistantExaminationDTO>();
                 Client<AssistantExaminationDTO> client = clientFactory.VisitFactory();
                 ListEntity<AssistantExaminationDTO> Rev = client.Post(url, list);
@@ -253,8 +251,7 @@ namespace ElnoTia
         {
             if (!string.IsNullOrEmpty(txt_SPO2.Text))
             {
-                var flag = IsNumber2(txt_SPO2.Text);
-                if (!flag)
+                if (!IsNumber2(txt_SPO2.Text))
                 {
                     // Clearing the text raises EditValueChanged again. The empty-string check at
                     // the top ends that second call.
@@ -297,8 +294,7 @@ namespace ElnoTia
         {
             if (!string.IsNullOrEmpty(txt_GLU.Text))
             {
-                var flag = IsNumber2(txt_GLU.Text);
-                if (!flag)
+                if (!IsNumber2(txt_GLU.Text))
                 {
                     txt_GLU.Text = "";
                 }

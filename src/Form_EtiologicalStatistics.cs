@@ -149,7 +149,7 @@ namespace ElnoTia
                         pane.LookAndFeel.UseDefaultLookAndFeel = false;         // 使用默认的外观样式=假
                         // The tile name carries the cause ID; ControlClick reads it back with
                         // int.Parse, so it must stay a plain integer.
-                        pane.Name = (list[i * columnquantity + j].PathogenyID).ToString();
+                        pane.Name = list[i * columnquantity + j].PathogenyID.ToString();
                         pane.Click += new EventHandler(ControlClick);
                         // The first tile starts out selected, and its trend is loaded right away
                         // so the trend chart matches the highlight.
@@ -244,15 +244,14 @@ namespace ElnoTia
             ct.Text = "趋势变化统计";
             this.chartControl2.Titles.Add(ct);
             List<PathogenyModel> list = DBHelpClass.GetList<PathogenyModel>(string.Format("api/service/T_Service_EmergencyStatistics/GetPathogenyStatistics?hospitalGuid={0}&pathogenyID={1}&startTime={2}&endTime={3}",
-                new object[] {
                     Information.Hospital.GUID, id.ToString(),
                     Convert.ToDateTime(this.time_starTime.TimeValue).ToString("yyyy-MM"),
-                Convert.ToDateTime(this.time_endTime.TimeValue).ToString("yyyy-MM")}));
+                Convert.ToDateTime(this.time_endTime.TimeValue).ToString("yyyy-MM")));
             if (list != null && list.Count > 0)
             {
                 for (int i = 0; i < list.Count; i++)
                 {
-                    series.Points.Add(new SeriesPoint(list[i].Month, new object[] { list[i].Count }));
+                    series.Points.Add(new SeriesPoint(list[i].Month, list[i].Count));
                 }
 
                 // The series must be added first. The chart creates its XYDiagram from the first

@@ -20,7 +20,6 @@ namespace ElnoTia
                 healthcheck.HealthCheckup = new HealthCheckup();
                 // healthGuid becomes the record's GUID on every save from this form.
                 healthcheck.HealthCheckup.GUID = healthGuid;
-                healthcheck.PatientGUID = healthcheck.PatientGUID;
                 healthcheck.HealthCheckup.Pulse = this.txt_Pulse.Text;
                 healthcheck.HealthCheckup.HeartRate = this.text_HeartRate.Text;
                 healthcheck.HealthCheckup.SystolicPressure = this.txt_SystolicPressure.Text;
@@ -28,47 +27,47 @@ namespace ElnoTia
                 healthcheck.HealthCheckup.Temperature = this.txt_Temperature.Text;
                 healthcheck.HealthCheckup.Breathing = this.txt_Breathing.Text;
                 healthcheck.HealthCheckup.Conscious = this.cmb_Sonscious.Text;
-                healthcheck.HealthCheckup.SkinColor = this.cmb_SkinColor.Text.ToString();
-                healthcheck.HealthCheckup.SkinOther = this.txt_SkinOther.Text.ToString();
-                healthcheck.HealthCheckup.PupilL = this.txt_PupilL.Text.ToString();
-                healthcheck.HealthCheckup.PupilR = this.txt_PupilR.Text.ToString();
-                healthcheck.HealthCheckup.ReflexL = this.cmb_ReflexL.Text.ToString();
+                healthcheck.HealthCheckup.SkinColor = this.cmb_SkinColor.Text;
+                healthcheck.HealthCheckup.SkinOther = this.txt_SkinOther.Text;
+                healthcheck.HealthCheckup.PupilL = this.txt_PupilL.Text;
+                healthcheck.HealthCheckup.PupilR = this.txt_PupilR.Text;
+                healthcheck.HealthCheckup.ReflexL = this.cmb_ReflexL.Text;
                 healthcheck.HealthCheckup.ReflexR = this.cmb_ReflexR.Text;
-                healthcheck.HealthCheckup.HeadAbnormalInfo = this.txt_HeadAbnormalInfo.Text.ToString();
-                healthcheck.HealthCheckup.IsNeckRigidity = this.check_NeckRigidity.Checked ? true : false;
-                healthcheck.HealthCheckup.IsJugularFilling = this.check_JugularFilling.Checked ? true : false;
-                healthcheck.HealthCheckup.IsCarotidPulsation = this.check_CarotidPulsation.Checked ? true : false;
-                healthcheck.HealthCheckup.IsBreathStop = this.check_BreathStop.Checked ? true : false;
-                healthcheck.HealthCheckup.IsBreathSoundsL = this.check_IsBreathSoundsL.Checked ? true : false;
-                healthcheck.HealthCheckup.BreathSoundsL = this.cmb_BreathSoundsL.Text.ToString();
-                healthcheck.HealthCheckup.IsMoistRalesL = this.check_IsMoistRalesL.Checked ? true : false;
-                healthcheck.HealthCheckup.IsDryRalesL = this.check_IsDryRalesL.Checked ? true : false;
-                healthcheck.HealthCheckup.IsBreathSoundsR = this.check_IsBreathSoundsR.Checked ? true : false;
-                healthcheck.HealthCheckup.BreathSoundsR = this.cmb_BreathSoundsR.Text.ToString();
-                healthcheck.HealthCheckup.IsMoistRalesR = this.check_IsMoistRalesR.Checked ? true : false;
-                healthcheck.HealthCheckup.IsDryRalesR = this.check_IsDryRalesR.Checked ? true : false;
-                healthcheck.HealthCheckup.Rhythm = this.text_HeartRate.Text.ToString();
-                healthcheck.HealthCheckup.Waist = this.cmb_Waist.Text.ToString();
-                healthcheck.HealthCheckup.Liver = this.cmb_Liver.Text.ToString();
-                healthcheck.HealthCheckup.IsBackPain = this.check_IsBackPain.Checked ? true : false;
-                healthcheck.HealthCheckup.IsWaistPian = this.check_IsWaistPian.Checked ? true : false;
-                healthcheck.HealthCheckup.PainOther = this.txt_PainOther.Text.ToString();
-                healthcheck.HealthCheckup.Spleen = this.cmb_Spleen.Text.ToString();
-                healthcheck.HealthCheckup.BowelSound = this.cmb_BowelSound.Text.ToString();
-                healthcheck.HealthCheckup.Spine = this.cmb_Spine.Text.ToString();
-                healthcheck.HealthCheckup.MRC = this.cmb_MRC.Text.ToString();
+                healthcheck.HealthCheckup.HeadAbnormalInfo = this.txt_HeadAbnormalInfo.Text;
+                healthcheck.HealthCheckup.IsNeckRigidity = this.check_NeckRigidity.Checked;
+                healthcheck.HealthCheckup.IsJugularFilling = this.check_JugularFilling.Checked;
+                healthcheck.HealthCheckup.IsCarotidPulsation = this.check_CarotidPulsation.Checked;
+                healthcheck.HealthCheckup.IsBreathStop = this.check_BreathStop.Checked;
+                healthcheck.HealthCheckup.IsBreathSoundsL = this.check_IsBreathSoundsL.Checked;
+                healthcheck.HealthCheckup.BreathSoundsL = this.cmb_BreathSoundsL.Text;
+                healthcheck.HealthCheckup.IsMoistRalesL = this.check_IsMoistRalesL.Checked;
+                healthcheck.HealthCheckup.IsDryRalesL = this.check_IsDryRalesL.Checked;
+                healthcheck.HealthCheckup.IsBreathSoundsR = this.check_IsBreathSoundsR.Checked;
+                healthcheck.HealthCheckup.BreathSoundsR = this.cmb_BreathSoundsR.Text;
+                healthcheck.HealthCheckup.IsMoistRalesR = this.check_IsMoistRalesR.Checked;
+                healthcheck.HealthCheckup.IsDryRalesR = this.check_IsDryRalesR.Checked;
+                healthcheck.HealthCheckup.Rhythm = this.text_HeartRate.Text;
+                healthcheck.HealthCheckup.Waist = this.cmb_Waist.Text;
+                healthcheck.HealthCheckup.Liver = this.cmb_Liver.Text;
+                healthcheck.HealthCheckup.IsBackPain = this.check_IsBackPain.Checked;
+                healthcheck.HealthCheckup.IsWaistPian = this.check_IsWaistPian.Checked;
+                healthcheck.HealthCheckup.PainOther = this.txt_PainOther.Text;
+                healthcheck.HealthCheckup.Spleen = this.cmb_Spleen.Text;
+                healthcheck.HealthCheckup.BowelSound = this.cmb_BowelSound.Text;
+                healthcheck.HealthCheckup.Spine = this.cmb_Spine.Text;
+                healthcheck.HealthCheckup.MRC = this.cmb_MRC.Text;
                 healthcheck.HealthCheckup.MRSLT = this.cmb_MRSLT.Text.Trim();
                 healthcheck.HealthCheckup.MRSLD = this.cmb_MRSLD.Text.Trim();
-                healthcheck.HealthCheckup.MRSRT = this.cmb_MRSRT.Text.ToString();
-                healthcheck.HealthCheckup.MRSRD = this.cmb_MRSRD.Text.ToString();
-                healthcheck.HealthCheckup.IsEdema = this.check_IsEdema.Checked ? true : false;
-                healthcheck.HealthCheckup.MRSOther = this.txt_MRSOther.Text.ToString();
-                healthcheck.HealthCheckup.PhysiologicalReflex = this.cmb_PhysiologicalReflex.Text.ToString();
+                healthcheck.HealthCheckup.MRSRT = this.cmb_MRSRT.Text;
+                healthcheck.HealthCheckup.MRSRD = this.cmb_MRSRD.Text;
+                healthcheck.HealthCheckup.IsEdema = this.check_IsEdema.Checked;
+                healthcheck.HealthCheckup.MRSOther = this.txt_MRSOther.Text;
+                healthcheck.HealthCheckup.PhysiologicalReflex = this.cmb_PhysiologicalReflex.Text;
                 // These radio groups save their SelectedIndex, so the item order defines the
                 // stored codes and -1 means no choice.
                 healthcheck.HealthCheckup.Babinskisign = radioGroup_Babinskisign.SelectedIndex;
                 healthcheck.HealthCheckup.NervousPosition = radioGroup_NervousPosition.SelectedIndex;
-                healthcheck.HealthCheckup.HealthCheckUpOther = this.txt_HealthCheckUpOther.Text.ToString();
+                healthcheck.HealthCheckup.HealthCheckUpOther = this.txt_HealthCheckUpOther.Text;
                 healthcheck.HealthCheckup.HeadAbnormal = this.radio_HeadAbnormal.SelectedIndex;
                 healthcheck.HealthCheckup.HeadAbnormalInfo = this.txt_HeadAbnormalInfo.Text;
                 healthcheck.HealthCheckup.ChestAbnormal = this.radio_ChestAbnormal.SelectedIndex;
@@ -81,11 +80,10 @@ namespace ElnoTia
                 healthcheck.HealthCheckup.BreathingState = this.radio_BreathingState.EditValue == null ? -1 : int.Parse(this.radio_BreathingState.EditValue.ToString());
                 healthcheck.HealthCheckup.Rhythm = this.text_Rhythm.Text;
                 healthcheck.HealthCheckup.HeartSounds = this.com_HeartSounds.Text;
-                healthcheck.HealthCheckup.IsNoise = this.check_IsNoise.Checked ? true : false;
+                healthcheck.HealthCheckup.IsNoise = this.check_IsNoise.Checked;
                 healthcheck.HealthCheckup.NoisePosition = this.text_NoisePosition.Text;
                 list.Add(healthcheck);
-                string url = string.Empty;
-                url = "api/service/T_Service_FirstAid_HealthCheckup/UpdateOrInsert";
+                string url = "api/service/T_Service_FirstAid_HealthCheckup/UpdateOrInsert";
 
                 ClientFactory<HealthCheckupDTO> clientFactory = new HttpClientFactory<HealthCheckupDTO>();
                 Client<HealthCheckupDTO> client = clientFactory.VisitFactory();
@@ -93,7 +91,7 @@ namespace ElnoTia
                 var result = client.Post(url, list);
                 // The form closes only on success. Otherwise it stays open with the entries kept
                 // and no message shown.
-                if (result.Success == true)
+                if (result.Success)
                 {
                     MessageBox.Show("保存成功");
                     this.Close();

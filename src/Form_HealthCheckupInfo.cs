@@ -399,9 +399,6 @@ namespace ElnoTia
 
                 #region 生命体征
 
-                pcSection.PatientGUID = pcSection.PatientGUID;
-
-
                 pcSection.HealthCheckup.Pulse = txt_Pulse.Text;
                 pcSection.HealthCheckup.HeartRate = text_HeartRate.Text;
                 pcSection.HealthCheckup.SystolicPressure = txt_SystolicPressure.Text;
@@ -414,88 +411,88 @@ namespace ElnoTia
                 #endregion
 
                 #region 皮肤
-                pcSection.HealthCheckup.SkinColor = cmb_SkinColor.Text.ToString();
-                pcSection.HealthCheckup.SkinOther = txt_SkinOther.Text.ToString();
+                pcSection.HealthCheckup.SkinColor = cmb_SkinColor.Text;
+                pcSection.HealthCheckup.SkinOther = txt_SkinOther.Text;
                 #endregion
 
                 #region 头部
 
-                pcSection.HealthCheckup.PupilL = txt_PupilL.Text.ToString();
+                pcSection.HealthCheckup.PupilL = txt_PupilL.Text;
                 pcSection.HealthCheckup.ReflexR = cmb_ReflexR.Text;
-                pcSection.HealthCheckup.PupilR = txt_PupilR.Text.ToString();
-                pcSection.HealthCheckup.ReflexL = cmb_ReflexL.Text.ToString();
-                pcSection.HealthCheckup.HeadAbnormalInfo = txt_HeadAbnormalInfo.Text.ToString();
+                pcSection.HealthCheckup.PupilR = txt_PupilR.Text;
+                pcSection.HealthCheckup.ReflexL = cmb_ReflexL.Text;
+                pcSection.HealthCheckup.HeadAbnormalInfo = txt_HeadAbnormalInfo.Text;
 
                 #endregion
 
                 #region 颈部
-                pcSection.HealthCheckup.IsNeckRigidity = check_NeckRigidity.Checked ? true : false;
-                pcSection.HealthCheckup.IsJugularFilling = check_JugularFilling.Checked ? true : false;
-                pcSection.HealthCheckup.IsCarotidPulsation = check_CarotidPulsation.Checked ? true : false;
+                pcSection.HealthCheckup.IsNeckRigidity = check_NeckRigidity.Checked;
+                pcSection.HealthCheckup.IsJugularFilling = check_JugularFilling.Checked;
+                pcSection.HealthCheckup.IsCarotidPulsation = check_CarotidPulsation.Checked;
                 #endregion
 
                 #region 呼吸与心跳停止
-                pcSection.HealthCheckup.IsBreathStop = check_BreathStop.Checked ? true : false;
+                pcSection.HealthCheckup.IsBreathStop = check_BreathStop.Checked;
                 #endregion
 
                 #region 呼吸
                 //左肺
-                pcSection.HealthCheckup.IsBreathSoundsL = check_IsBreathSoundsL.Checked ? true : false;
-                pcSection.HealthCheckup.BreathSoundsL = cmb_BreathSoundsL.Text.ToString();
-                pcSection.HealthCheckup.IsMoistRalesL = check_IsMoistRalesL.Checked ? true : false;
-                pcSection.HealthCheckup.IsDryRalesL = check_IsDryRalesL.Checked ? true : false;
+                pcSection.HealthCheckup.IsBreathSoundsL = check_IsBreathSoundsL.Checked;
+                pcSection.HealthCheckup.BreathSoundsL = cmb_BreathSoundsL.Text;
+                pcSection.HealthCheckup.IsMoistRalesL = check_IsMoistRalesL.Checked;
+                pcSection.HealthCheckup.IsDryRalesL = check_IsDryRalesL.Checked;
                 //右肺
-                pcSection.HealthCheckup.IsBreathSoundsR = check_IsBreathSoundsR.Checked ? true : false;
-                pcSection.HealthCheckup.BreathSoundsR = cmb_BreathSoundsR.Text.ToString();
-                pcSection.HealthCheckup.IsMoistRalesR = check_IsMoistRalesR.Checked ? true : false;
-                pcSection.HealthCheckup.IsDryRalesR = check_IsDryRalesR.Checked ? true : false;
+                pcSection.HealthCheckup.IsBreathSoundsR = check_IsBreathSoundsR.Checked;
+                pcSection.HealthCheckup.BreathSoundsR = cmb_BreathSoundsR.Text;
+                pcSection.HealthCheckup.IsMoistRalesR = check_IsMoistRalesR.Checked;
+                pcSection.HealthCheckup.IsDryRalesR = check_IsDryRalesR.Checked;
 
                 #endregion
 
                 #region 心脏
                 // Rhythm is assigned again from text_Rhythm further down before the post, so the
                 // value set here is never the one sent.
-                pcSection.HealthCheckup.Rhythm = text_HeartRate.Text.ToString();
+                pcSection.HealthCheckup.Rhythm = text_HeartRate.Text;
 
                 #endregion
 
                 #region 腹部
                 //腹部
-                pcSection.HealthCheckup.Waist = this.cmb_Waist.Text.ToString();
-                pcSection.HealthCheckup.Liver = this.cmb_Liver.Text.ToString();
+                pcSection.HealthCheckup.Waist = this.cmb_Waist.Text;
+                pcSection.HealthCheckup.Liver = this.cmb_Liver.Text;
 
                 #endregion
 
                 #region 脊柱
-                pcSection.HealthCheckup.IsBackPain = check_IsBackPain.Checked ? true : false;
-                pcSection.HealthCheckup.IsWaistPian = check_IsWaistPian.Checked ? true : false;
-                pcSection.HealthCheckup.PainOther = txt_PainOther.Text.ToString();
+                pcSection.HealthCheckup.IsBackPain = check_IsBackPain.Checked;
+                pcSection.HealthCheckup.IsWaistPian = check_IsWaistPian.Checked;
+                pcSection.HealthCheckup.PainOther = txt_PainOther.Text;
                 //腹部
-                pcSection.HealthCheckup.Spleen = cmb_Spleen.Text.ToString();
-                pcSection.HealthCheckup.BowelSound = cmb_BowelSound.Text.ToString();
+                pcSection.HealthCheckup.Spleen = cmb_Spleen.Text;
+                pcSection.HealthCheckup.BowelSound = cmb_BowelSound.Text;
                 //脊柱
-                pcSection.HealthCheckup.Spine = cmb_Spine.Text.ToString();
+                pcSection.HealthCheckup.Spine = cmb_Spine.Text;
                 #endregion
 
                 #region 四肢活动
-                pcSection.HealthCheckup.MRC = cmb_MRC.Text.ToString();
+                pcSection.HealthCheckup.MRC = cmb_MRC.Text;
                 // Trim is applied only to MRSLT and MRSLD. The other combo texts are sent with
                 // their whitespace intact.
                 pcSection.HealthCheckup.MRSLT = cmb_MRSLT.Text.Trim();
                 pcSection.HealthCheckup.MRSLD = cmb_MRSLD.Text.Trim();
-                pcSection.HealthCheckup.MRSRT = cmb_MRSRT.Text.ToString();
-                pcSection.HealthCheckup.MRSRD = cmb_MRSRD.Text.ToString();
-                pcSection.HealthCheckup.IsEdema = check_IsEdema.Checked ? true : false;
-                pcSection.HealthCheckup.MRSOther = txt_MRSOther.Text.ToString();
+                pcSection.HealthCheckup.MRSRT = cmb_MRSRT.Text;
+                pcSection.HealthCheckup.MRSRD = cmb_MRSRD.Text;
+                pcSection.HealthCheckup.IsEdema = check_IsEdema.Checked;
+                pcSection.HealthCheckup.MRSOther = txt_MRSOther.Text;
                 #endregion
 
                 #region 生理反射
-                pcSection.HealthCheckup.PhysiologicalReflex = cmb_PhysiologicalReflex.Text.ToString();
+                pcSection.HealthCheckup.PhysiologicalReflex = cmb_PhysiologicalReflex.Text;
                 // SelectedIndex is -1 when no option is chosen, and -1 is stored as is.
                 pcSection.HealthCheckup.Babinskisign = radioGroup_Babinskisign.SelectedIndex;
                 pcSection.HealthCheckup.NervousPosition = radioGroup_NervousPosition.SelectedIndex;
 
-                pcSection.HealthCheckup.HealthCheckUpOther = this.txt_HealthCheckUpOther.Text.ToString();
+                pcSection.HealthCheckup.HealthCheckUpOther = this.txt_HealthCheckUpOther.Text;
 
                 #region 头颈
                 pcSection.HealthCheckup.HeadAbnormal = radio_HeadAbnormal.SelectedIndex;
@@ -516,10 +513,10 @@ namespace ElnoTia
                 // No selection is sent as -1. Otherwise the item value is parsed as an int, which
                 // throws if an item carries a non-numeric value.
                 pcSection.HealthCheckup.BreathingState = this.radio_BreathingState.EditValue == null ? -1 : int.Parse(this.radio_BreathingState.EditValue.ToString());
-                pcSection.HealthCheckup.Rhythm = this.text_Rhythm.Text; ;
+                pcSection.HealthCheckup.Rhythm = this.text_Rhythm.Text;
                 pcSection.HealthCheckup.HeartSounds = this.com_HeartSounds.Text;
-                pcSection.HealthCheckup.IsNoise = this.check_IsNoise.Checked ? true : false;
-                pcSection.HealthCheckup.NoisePosition = this.text_NoisePosition.Text; ;
+                pcSection.HealthCheckup.IsNoise = this.check_IsNoise.Checked;
+                pcSection.HealthCheckup.NoisePosition = this.text_NoisePosition.Text;
 
 
                 #endregion
@@ -528,8 +525,7 @@ namespace ElnoTia
 
                 pcSectionList.Add(pcSection);
 
-                string url = string.Empty;
-                url = "api/service/T_Service_FirstAid_HealthCheckup/UpdateOrInsert";
+                string url = "api/service/T_Service_FirstAid_HealthCheckup/UpdateOrInsert";
 
                 ClientFactory<HealthCheckupDTO> httpFactory = new HttpClientFactory<HealthCheckupDTO>();
                 Client<HealthCheckupDTO> client = httpFactory.VisitFactory();

@@ -324,8 +324,7 @@ namespace ElnoTia
 
 			// The endpoint takes a list, so even a single rating is wrapped in a one-item list.
 			dtoList.Add(dto);
-			string url = string.Empty;
-			url = @"api/service/FirstAid_PatientScore/AddMEWS";
+			string url = @"api/service/FirstAid_PatientScore/AddMEWS";
 			ClientFactory<FirstAid_PatientMEWSDTO> clientFactory = new HttpClientFactory<FirstAid_PatientMEWSDTO>();
 			Client<FirstAid_PatientMEWSDTO> client = clientFactory.VisitFactory();
 			ListEntity<FirstAid_PatientMEWSDTO> listEntity = client.Post(url, dtoList);

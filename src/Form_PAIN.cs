@@ -267,7 +267,7 @@ namespace ElnoTia
                 List<PAINDTO> list = new List<PAINDTO>();
 
                 //调用服务器
-                string methodstr = string.Format("api/service/T_Service_EmergencyTriage/UpdatePainAssessment");
+                string methodstr = "api/service/T_Service_EmergencyTriage/UpdatePainAssessment";
                 ClientFactory<PAINDTO> factory = new HttpClientFactory<PAINDTO>();
                 Client<PAINDTO> client = factory.VisitFactory();
                 list.Add(dto);

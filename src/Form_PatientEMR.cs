@@ -519,22 +519,21 @@ namespace ElnoTia
             switch (pageIndex)
             {
                 case "1":
-                    List<string> refreshList = new List<string>();
                     // SavePatientInfo is expected to return name, age and gender code at indexes
                     // 0, 1 and 2. A null or empty list leaves the header as it was. A list with
                     // fewer than three items would fail on the indexing below.
-                    refreshList = PatientInfo.SavePatientInfo();
+                    List<string> refreshList = PatientInfo.SavePatientInfo();
                     if (refreshList != null && refreshList.Count > 0)
                     {
-                        lbl_name.Text = refreshList[0].ToString();
-                        lbl_Age.Text = refreshList[1].ToString();
+                        lbl_name.Text = refreshList[0];
+                        lbl_Age.Text = refreshList[1];
                         // Gender codes match the ones used on load: "0" unknown, "1" male, "2"
                         // female. Any other code leaves the previous label text in place.
-                        if (refreshList[2].ToString() == "0")
+                        if (refreshList[2] == "0")
                             lbl_Gender.Text = "未知";
-                        if (refreshList[2].ToString() == "1")
+                        if (refreshList[2] == "1")
                             lbl_Gender.Text = "男";
-                        if (refreshList[2].ToString() == "2")
+                        if (refreshList[2] == "2")
                             lbl_Gender.Text = "女";
                     }
                     break;
@@ -581,19 +580,16 @@ namespace ElnoTia
         /// </summary>
         public void GetTimeByPatientGUID() 
         {
-            // The new instance is discarded when the call returns. The page shows only what the
-            // service sends back.
-            FirstAidPatientInfoModel patient = new FirstAidPatientInfoModel();
             string url = string.Format("api/service/T_Service_EmergencyTriage/GetTimeByPatientGUID?patientGuid={0}", PatientGuid);
             // A null result leaves the footer labels at their designer text, "d2" to "d5", and the
             // attack time blank.
-            patient = DBHelpClass.GetDateModel<FirstAidPatientInfoModel>(url);
+            FirstAidPatientInfoModel patient = DBHelpClass.GetDateModel<FirstAidPatientInfoModel>(url);
             if (patient != null)
             {
                 //发病时间
-                if (patient.Attack_Time != null && !string.IsNullOrEmpty(patient.Attack_Time.ToString()))
+                if (patient.Attack_Time != null && !string.IsNullOrEmpty(patient.Attack_Time))
                 {
-                    lbl_Attack_Time.Text = patient.Attack_Time.ToString();
+                    lbl_Attack_Time.Text = patient.Attack_Time;
                 }
                 // Mode "2" (arrival by 120) gets an extra call-time column, so the labels shift
                 // one slot right and all five footer columns are used. Other modes have no call
@@ -604,7 +600,7 @@ namespace ElnoTia
                     tablePanel2.Columns[4].Visible = true;
                     tablePanel3.Columns[4].Visible = true;
                     lbl_TimeText2.Text = "呼救时间";
-                    if (patient.CallTime != null && !string.IsNullOrEmpty(patient.CallTime.ToString()))
+                    if (patient.CallTime != null && !string.IsNullOrEmpty(patient.CallTime))
                     {
                         lbl_TimeValue2.Text = patient.CallTime;
                     }

@@ -343,9 +343,8 @@ namespace ElnoTia
         {
             // A null result means no record came back. In that case the form stays blank and every
             // field keeps its default.
-            PatientTriageDTO patientTriageDTO = new PatientTriageDTO();
             string txtUrl = string.Format("api/service/T_Service_EmergencyTriage/GetTriagePatientInfo?patientGuid={0}", PatientGuid);
-            patientTriageDTO = DBHelpClass.GetDateModel<PatientTriageDTO>(txtUrl);
+            PatientTriageDTO patientTriageDTO = DBHelpClass.GetDateModel<PatientTriageDTO>(txtUrl);
             if (patientTriageDTO != null)
             {
                 // Only the string "1" turns the green-channel flag on. Any other value, including
@@ -823,7 +822,7 @@ namespace ElnoTia
         /// </summary>
         public void DiagnosisImpression()
         {
-            string txtUrl = string.Format("api/base/T_Base_DiagnosisAndTriageGo/GetImpressionDiagnosisList");
+            string txtUrl = "api/base/T_Base_DiagnosisAndTriageGo/GetImpressionDiagnosisList";
             List<T_Base_TriageGoDTO> DiagnosisImpressionList = DBHelpClass.GetList<T_Base_TriageGoDTO>(txtUrl);
             // ValueMember is "ID". PublicClass.SetItemChecked and GetCheckedListBoxItemValues work
             // on these IDs as comma-separated text.
@@ -837,7 +836,7 @@ namespace ElnoTia
         /// </summary>
         public void TriageDepartment()
         {
-            string txtUrl = string.Format("api/base/T_Base_DiagnosisAndTriageGo/GetTriageGoList");
+            string txtUrl = "api/base/T_Base_DiagnosisAndTriageGo/GetTriageGoList";
             List<T_Base_TriageGoDTO> TriageDepartmentList = DBHelpClass.GetList<T_Base_TriageGoDTO>(txtUrl);
             // Each radio item stores the ID as a string. SavePatientTriage reads it back through
             // EditValue.ToString().
@@ -845,7 +844,7 @@ namespace ElnoTia
             {
                 DevExpress.XtraEditors.Controls.RadioGroupItem radioGroupItem = new DevExpress.XtraEditors.Controls.RadioGroupItem();
                 radioGroupItem.Value = item.ID.ToString();
-                radioGroupItem.Description = item.Name.ToString();
+                radioGroupItem.Description = item.Name;
                 radioGroup_TriageDepartment.Properties.Items.Add(radioGroupItem);
             }
         }
@@ -865,7 +864,7 @@ namespace ElnoTia
                 {
                     DevExpress.XtraEditors.Controls.RadioGroupItem radioGroupItem = new DevExpress.XtraEditors.Controls.RadioGroupItem();
                     radioGroupItem.Value = item.ID.ToString();
-                    radioGroupItem.Description = item.Name.ToString();
+                    radioGroupItem.Description = item.Name;
                     radioGroup_event.Properties.Items.Add(radioGroupItem);
                 }
             }

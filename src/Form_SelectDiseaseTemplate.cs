@@ -33,7 +33,7 @@ namespace ElnoTia
             {
                 // Runs once on load, so the keyword box is still empty here and typing in it later
                 // does not reload the list.
-                DataTable dt = DBHelpClass.Get(string.Format("/api/base/T_Base_DiseaseTemplate/GetList?type={0}&keyWord={1}", CurType, txt_Key.Text.ToString().Trim()));
+                DataTable dt = DBHelpClass.Get(string.Format("/api/base/T_Base_DiseaseTemplate/GetList?type={0}&keyWord={1}", CurType, txt_Key.Text.Trim()));
                 grid_Disease.DataSource = dt;
             }
             catch (Exception ex)
