@@ -587,7 +587,7 @@ namespace ElnoTia
             if (patient != null)
             {
                 //发病时间
-                if (patient.Attack_Time != null && !string.IsNullOrEmpty(patient.Attack_Time))
+                if (!string.IsNullOrEmpty(patient.Attack_Time))
                 {
                     lbl_Attack_Time.Text = patient.Attack_Time;
                 }
@@ -600,7 +600,7 @@ namespace ElnoTia
                     tablePanel2.Columns[4].Visible = true;
                     tablePanel3.Columns[4].Visible = true;
                     lbl_TimeText2.Text = "呼救时间";
-                    if (patient.CallTime != null && !string.IsNullOrEmpty(patient.CallTime))
+                    if (!string.IsNullOrEmpty(patient.CallTime))
                     {
                         lbl_TimeValue2.Text = patient.CallTime;
                     }
